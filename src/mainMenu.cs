@@ -2,7 +2,6 @@ using UnityEngine;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using UnityEngine.Cloud.Analytics;
-using KGFUtils.Settings;
 
 public class mainMenu : MonoBehaviour {
 	private const string LEADERBOARD_ID = "LEADERBOARD_ID_PLACEHOLDER";
@@ -206,6 +205,12 @@ public class mainMenu : MonoBehaviour {
 			{
 				PlayerPrefs.SetInt("money",0);
 				PlayerPrefs.SetInt("demo", 0);
+				// A new career: only Czechoslovakia is open (3), every other country is locked (4).
+				PlayerPrefs.SetInt("kampan_postup",1);
+				for(int i=0;i<nazvyStatu.Length;i++)
+				{
+					PlayerPrefs.SetInt(nazvyStatu[i], i==0 ? 3 : 4);
+				}
 			}
 			else if(demmo)
 			{
@@ -216,6 +221,8 @@ public class mainMenu : MonoBehaviour {
 				PlayerPrefs.SetInt("playerLevel",7);
 				PlayerPrefs.SetInt("kampan_postup",10);
 			}
+			// Only the first plane is owned at the start.
+			PlayerPrefsX.SetBoolArray("letadla", new bool[]{true,false,false,false});
 		}
 		// Time.timeScale and the listener pause persist across scene loads. Resetting them here
 		// keeps a game left while paused from freezing the menu.

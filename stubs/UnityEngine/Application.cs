@@ -1,0 +1,29 @@
+// Stand-in for the Unity engine's Application and Time: scene loads, quitting and URLs are recorded; time is the loop's.
+namespace UnityEngine
+{
+	public static class Application
+	{
+		public static string loadedLevelName { get; private set; } = "";
+		public static bool quitRequested { get; private set; }
+		public static string openedURL { get; private set; }
+
+		// Loading a level replaces the scene: every object of the old one is destroyed.
+		public static void LoadLevel(string name)
+		{
+			loadedLevelName = name;
+			EngineLoop.ClearScene();
+		}
+		public static void Quit() { quitRequested = true; }
+		public static void OpenURL(string url) { openedURL = url; }
+		internal static void Reset() { loadedLevelName = ""; quitRequested = false; openedURL = null; }
+	}
+
+	public static class Time
+	{
+		public static float time { get; internal set; }
+		public static float deltaTime { get; internal set; }
+		public static float timeScale = 1f;
+		public static float timeSinceLevelLoad { get { return time - levelLoadTime; } }
+		internal static float levelLoadTime;
+	}
+}

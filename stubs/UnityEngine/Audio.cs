@@ -1,0 +1,23 @@
+// Stand-in for the Unity engine's audio: clips are not played, the sources record what they were asked to play.
+using System.Collections.Generic;
+
+namespace UnityEngine
+{
+	public class AudioClip : Object { }
+
+	public class AudioSource : Behaviour
+	{
+		public float volume = 1f;
+		public readonly List<AudioClip> playedOneShots = new List<AudioClip>();
+		public void PlayOneShot(AudioClip clip) { playedOneShots.Add(clip); }
+	}
+
+	public class AudioListener : Behaviour
+	{
+		public static float volume = 1f;
+		public static bool pause;
+	}
+
+	public class Texture : Object { }
+	public class Texture2D : Texture { }
+}

@@ -1,0 +1,32 @@
+// Stand-in for the Unity engine's Transform: a position within the parent hierarchy.
+using System.Collections.Generic;
+
+namespace UnityEngine
+{
+	public class Transform : Component
+	{
+		internal readonly List<Transform> children = new List<Transform>();
+		Transform parentT;
+		public Vector3 localPosition;
+
+		public Vector3 position
+		{
+			get { return parentT == null ? localPosition : parentT.position + localPosition; }
+			set { localPosition = parentT == null ? value : value - parentT.position; }
+		}
+
+		// Setting the parent keeps the world position, as the engine does.
+		public Transform parent
+		{
+			get { return parentT; }
+			set
+			{
+				var world = position;
+				if (parentT != null) parentT.children.Remove(this);
+				parentT = value;
+				if (value != null) value.children.Add(this);
+				position = world;
+			}
+		}
+	}
+}
