@@ -35,7 +35,7 @@ public class multiplayer : MonoBehaviour {
         // registered for that type. streamingAssetsPath points at the folder Unity copies
         // unchanged into the build, so manual.pdf has to sit in StreamingAssets under that exact
         // name.
-        System.Diagnostics.Process.Start("file://" + Application.streamingAssetsPath + "/manual.pdf");
+        System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("file://" + Application.streamingAssetsPath + "/manual.pdf") { UseShellExecute = true });
     }
 
     /// <summary>

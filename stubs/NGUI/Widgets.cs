@@ -26,3 +26,21 @@ public class UIInput : MonoBehaviour
 {
 	public string value = "";
 }
+
+public class UIToggle : MonoBehaviour
+{
+	public bool startsActive;
+}
+
+public class UIProgressBar : UIWidget
+{
+	float current;
+	// NGUI keeps the value within 0..1.
+	public float value
+	{
+		get { return current; }
+		set { current = value < 0f ? 0f : value > 1f ? 1f : value; }
+	}
+}
+
+public class UISlider : UIProgressBar { }

@@ -6,6 +6,8 @@ namespace UnityEngine
 		public static string loadedLevelName { get; private set; } = "";
 		public static bool quitRequested { get; private set; }
 		public static string openedURL { get; private set; }
+		// The game's StreamingAssets folder, copied beside the built game.
+		public static string streamingAssetsPath { get { return System.IO.Path.Combine(System.AppContext.BaseDirectory, "StreamingAssets"); } }
 
 		// Loading a level replaces the scene: every object of the old one is destroyed.
 		public static void LoadLevel(string name)
