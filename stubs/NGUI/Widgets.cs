@@ -1,7 +1,10 @@
 // Stand-in for NGUI's widgets: the label, sprite, button, alpha tween and input field hold what the game sets.
 using UnityEngine;
 
-public class UIWidget : MonoBehaviour { }
+public class UIWidget : MonoBehaviour
+{
+	public Color color = new Color(1, 1, 1, 1);
+}
 
 public class UILabel : UIWidget
 {

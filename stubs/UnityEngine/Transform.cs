@@ -8,12 +8,15 @@ namespace UnityEngine
 		internal readonly List<Transform> children = new List<Transform>();
 		Transform parentT;
 		public Vector3 localPosition;
+		public Vector3 localScale = Vector3.one;
 
 		public Vector3 position
 		{
 			get { return parentT == null ? localPosition : parentT.position + localPosition; }
 			set { localPosition = parentT == null ? value : value - parentT.position; }
 		}
+
+		public void Translate(Vector3 translation) { localPosition = localPosition + translation; }
 
 		// Setting the parent keeps the world position, as the engine does.
 		public Transform parent
