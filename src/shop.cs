@@ -563,7 +563,7 @@ public class shop : MonoBehaviour
     }
 
     /// <summary>
-    /// First endurance tier. Any positive stored balance passes, and buyItem leaves the balance
+    /// First endurance tier. It is free: any balance passes, and buyItem leaves the balance
     /// unchanged for this key.
     /// </summary>
     public void endurance1()
@@ -572,7 +572,7 @@ public class shop : MonoBehaviour
         {
             if (toastActive == false)
             {
-                if (PlayerPrefs.GetInt("money") > 0)
+                if (money >= 0)
                 {
                     toast[0].SetActive(true);
                     buyingItemInproress = "endurance1";
@@ -581,6 +581,7 @@ public class shop : MonoBehaviour
                 {
                     toast[3].SetActive(true);
                 }
+                toastActive = true;
                 camerka.GetComponent<shopPosunC>().openOkno();
             }
         }

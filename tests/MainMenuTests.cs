@@ -8,29 +8,22 @@ public class MainMenuTests
 {
 	public MainMenuTests() { Clean(); }
 
-	static mainMenu StartMenu(bool demo = false)
-	{
-		var m = MainMenu(demo);
-		EngineLoop.Frame();
-		return m;
-	}
-
 	static mainMenu WithProfile(int level = 3)
 	{
-		StartMenu();
+		StartMainMenu();
 		PlayerPrefs.SetInt("profileCreated", 1);
 		PlayerPrefs.SetString("name", "Jan");
 		PlayerPrefs.SetString("picture", "pilot2");
 		PlayerPrefs.SetInt("playerLevel", level);
 		PlayerPrefs.SetInt("money", 450);
 		Application.LoadLevel("main menu");
-		return StartMenu();
+		return StartMainMenu();
 	}
 
 	[Fact]
 	public void FirstStartSeedsANewCareerAndWaitsForAProfile()
 	{
-		var m = StartMenu();
+		var m = StartMainMenu();
 		Assert.Equal("english", PlayerPrefs.GetString("language"));
 		Assert.Equal(0, PlayerPrefs.GetInt("money"));
 		Assert.Equal(1, PlayerPrefs.GetInt("kampan_postup"));
@@ -49,11 +42,11 @@ public class MainMenuTests
 	[Fact]
 	public void SeedingRunsOnlyOnTheFirstStart()
 	{
-		StartMenu();
+		StartMainMenu();
 		PlayerPrefs.SetInt("money", 900);
 		PlayerPrefs.SetInt("cechy", 2);
 		Application.LoadLevel("main menu");
-		StartMenu();
+		StartMainMenu();
 		Assert.Equal(900, PlayerPrefs.GetInt("money"));
 		Assert.Equal(2, PlayerPrefs.GetInt("cechy"));
 	}
@@ -61,7 +54,7 @@ public class MainMenuTests
 	[Fact]
 	public void DemoFirstStartSeedsTheDemoCareer()
 	{
-		var m = StartMenu(demo: true);
+		var m = StartMainMenu(demo: true);
 		Assert.True(m.demolabel.activeSelf);
 		Assert.Equal(1, PlayerPrefs.GetInt("demo"));
 		Assert.Equal(7000, PlayerPrefs.GetInt("money"));
@@ -74,7 +67,7 @@ public class MainMenuTests
 	public void LabelsFollowTheChosenLanguage()
 	{
 		PlayerPrefs.SetString("language", "czech");
-		var m = StartMenu();
+		var m = StartMainMenu();
 		Assert.Equal("kampaň", Text(m.buttonLabels[1]));
 		Assert.Equal("Vytvoř si profil ke spuštění hry", Text(m.otherLabels[2]));
 	}
@@ -82,7 +75,7 @@ public class MainMenuTests
 	[Fact]
 	public void MakingAProfileOpensTheMenu()
 	{
-		StartMenu();
+		StartMainMenu();
 		Application.LoadLevel("profile");
 		var p = Obj("profile").AddComponent<profile>();
 		p.jmeno = Obj<UIInput>().GetComponent<UIInput>();
@@ -103,7 +96,7 @@ public class MainMenuTests
 		PlayerPrefs.SetInt("showLevelUpArrow", 1);
 		PlayerPrefs.SetInt("getWage", 1);
 		PlayerPrefs.SetInt("playerLevel", 2);
-		var m = StartMenu();
+		var m = StartMainMenu();
 		Assert.True(m.profileObj.activeSelf);
 		Assert.False(m.otherLabels[2].activeSelf);
 		Assert.All(m.buttons, b => Assert.True(b.GetComponent<UIButton>().enabled));
@@ -135,7 +128,7 @@ public class MainMenuTests
 	{
 		WithProfile();
 		Application.LoadLevel("main menu");
-		var m = StartMenu();
+		var m = StartMainMenu();
 		Assert.False(m.toast.activeSelf);
 		Assert.False(m.zelenaSipka.activeSelf);
 		Assert.False(m.accVariables[2].GetComponent<TweenAlpha>().enabled);
@@ -197,7 +190,7 @@ public class MainMenuTests
 		EngineLoop.Frame();
 		Assert.False(PlayerPrefs.HasKey("profileCreated"));
 		Application.LoadLevel("main menu");
-		StartMenu();
+		StartMainMenu();
 		Assert.Equal(1, PlayerPrefs.GetInt("kampan_postup"));
 		Assert.Equal(0, PlayerPrefs.GetInt("money"));
 	}

@@ -15,8 +15,7 @@ public class MapTests
 	// A first run of the main menu seeds the campaign the map reads.
 	static country OpenMap()
 	{
-		MainMenu();
-		EngineLoop.Frame();
+		StartMainMenu();
 		Application.LoadLevel("mapa");
 		var c = Map();
 		EngineLoop.Frame();

@@ -10,8 +10,7 @@ public class StatsTests
 	public void ShowsMedalsProgressKillsAndScore()
 	{
 		Obj<AudioSource>("music", tag: "music");
-		MainMenu();
-		EngineLoop.Frame();
+		StartMainMenu();
 		Application.LoadLevel("stats");
 		// After a first run: cechy open (3), the other 21 locked (4).
 		PlayerPrefs.SetInt("cechy", 2);

@@ -16,6 +16,9 @@ namespace UnityEngine
 			set { localPosition = parentT == null ? value : value - parentT.position; }
 		}
 
+		// A direct child by name, or null.
+		public Transform FindChild(string name) { return children.Find(c => c.name == name); }
+
 		public void Translate(Vector3 translation) { localPosition = localPosition + translation; }
 
 		// Setting the parent keeps the world position, as the engine does.
