@@ -2149,6 +2149,15 @@ public class aero : MonoBehaviour
 		}
 	}
 
+	/// <summary>
+	/// One plane of a wave: a random one of enemies, put under enemiesFile.
+	/// </summary>
+	void spawnPlane()
+	{
+		var plane = (GameObject) Instantiate(enemies[UnityEngine.Random.Range(0, enemies.Length)], enemiesFile.transform.position, Quaternion.identity);
+		plane.transform.parent = enemiesFile.transform;
+	}
+
 	public void toMainMenu()
 	{
 		Application.LoadLevel("main menu");
@@ -2364,7 +2373,7 @@ public class aero : MonoBehaviour
 		topLabels[2].GetComponent<UILabel>().text = bombsCount.ToString();
 		PlayerPrefs.SetInt("rockets2", rocketCount);
 		PlayerPrefs.SetInt("cannonBullets", canonBulletsCount);
-		PlayerPrefs.SetInt("bombsCount", bombsCount);
+		PlayerPrefs.SetInt("bombs4", bombsCount);
 	}
 	
 	public void fillBullet()

@@ -23,7 +23,12 @@ public class UIButton : MonoBehaviour
 	public string pressedSprite = "";
 }
 
-public class TweenAlpha : MonoBehaviour { }
+public class TweenAlpha : MonoBehaviour
+{
+	// How many times the tween was started over.
+	public int resets;
+	public void ResetToBeginning() { resets++; }
+}
 
 public class UIInput : MonoBehaviour
 {

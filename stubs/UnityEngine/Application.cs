@@ -3,6 +3,8 @@ namespace UnityEngine
 {
 	public static class Application
 	{
+		// The game runs as a built player, not in the editor.
+		public static RuntimePlatform platform { get { return RuntimePlatform.LinuxPlayer; } }
 		public static string loadedLevelName { get; private set; } = "";
 		public static bool quitRequested { get; private set; }
 		public static string openedURL { get; private set; }

@@ -8,8 +8,17 @@ namespace UnityEngine
 	public class AudioSource : Behaviour
 	{
 		public float volume = 1f;
-		public readonly List<AudioClip> playedOneShots = new List<AudioClip>();
+		public List<AudioClip> playedOneShots = new List<AudioClip>();
+		public bool isPlaying { get; private set; }
 		public void PlayOneShot(AudioClip clip) { playedOneShots.Add(clip); }
+		public void Play() { isPlaying = true; }
+		public void Pause() { isPlaying = false; }
+		internal override Component Copy()
+		{
+			var c = (AudioSource)base.Copy();
+			c.playedOneShots = new List<AudioClip>();
+			return c;
+		}
 	}
 
 	public class AudioListener : Behaviour

@@ -7,6 +7,7 @@ namespace UnityEngine
 	public class GameObject : Object
 	{
 		public string tag = "Untagged";
+		public int layer;
 		bool active = true;
 		internal readonly List<Component> components = new List<Component>();
 		public Transform transform { get; private set; }
@@ -30,6 +31,8 @@ namespace UnityEngine
 		}
 		public void SetActive(bool value) { active = value; }
 
+		public AudioSource audio { get { return GetComponent<AudioSource>(); } }
+		public Renderer renderer { get { return GetComponent<Renderer>(); } }
 		public T GetComponent<T>() { return components.OfType<T>().FirstOrDefault(); }
 		public T AddComponent<T>() where T : Component, new()
 		{
@@ -41,6 +44,20 @@ namespace UnityEngine
 		public static GameObject FindGameObjectWithTag(string tag)
 		{
 			return EngineLoop.objects.FirstOrDefault(o => o.tag == tag && o.activeInHierarchy);
+		}
+
+		// Copies the object with its components and children, as Instantiate does.
+		internal GameObject Clone(Transform parent)
+		{
+			var copy = new GameObject(name + (parent == null ? "(Clone)" : "")) { tag = tag, layer = layer, active = active };
+			copy.transform.localPosition = transform.localPosition;
+			copy.transform.localRotation = transform.localRotation;
+			copy.transform.localScale = transform.localScale;
+			copy.transform.SetParentRaw(parent);
+			foreach (var c in components)
+				if (!(c is Transform)) copy.Attach(c.Copy());
+			foreach (var child in transform.children) child.gameObject.Clone(copy.transform);
+			return copy;
 		}
 
 		internal override void DestroyNow()

@@ -25,5 +25,15 @@ namespace UnityEngine
 			if (t <= 0f) Destroy(o);
 			else EngineLoop.Schedule(Time.time + t, () => Destroy(o));
 		}
+		public static Object Instantiate(Object original)
+		{
+			return original is GameObject go ? go.Clone(null) : original;
+		}
+		public static Object Instantiate(Object original, Vector3 position, Quaternion rotation)
+		{
+			var copy = Instantiate(original);
+			if (copy is GameObject go) { go.transform.position = position; go.transform.rotation = rotation; }
+			return copy;
+		}
 	}
 }
