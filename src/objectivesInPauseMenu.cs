@@ -7,7 +7,7 @@ using UnityEngine;
 public class objectivesInPauseMenu : MonoBehaviour {
 
     /// <summary>
-    /// Branches switch these on by index, from 0 up to 6, so the array needs at least seven
+    /// Branches switch these on by index, from 0 up to 7, so the array needs at least eight
     /// entries. Only one object is enabled, and the others keep their scene state.
     /// </summary>
     public GameObject[] obj;
@@ -137,7 +137,7 @@ public class objectivesInPauseMenu : MonoBehaviour {
             ostatniLabely[1].text = "salir de la misión";
             ostatniLabely[2].text = "volver";
             ostatniLabely[3].text = "misión: " + nazvyStatuSP[PlayerPrefs.GetInt("oznacenystat")];
-            obj[6].SetActive(true);
+            obj[7].SetActive(true);
 
         }
 	}
