@@ -251,8 +251,8 @@ public class zakladnaKomplex : MonoBehaviour
             return;
         }
         
-        // Ticks do nothing unless the base is enemy-held.
-        if (this.prislusnost != global::zakladnaKomplex.prislusnosti.enemy)
+        // Ticks do nothing while the base is enemy-held: only an ally-held base can fall.
+        if (this.prislusnost == global::zakladnaKomplex.prislusnosti.enemy)
         {
             return;
         }

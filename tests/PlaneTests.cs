@@ -127,18 +127,18 @@ public class PlaneTests
 	[Fact]
 	public void EmptyBeltsSwitchDownAndLockTheGunWhenAllAreSpent()
 	{
-		// Two belts; the cooling and cadence upgrades of plane 2 keep the bursts cool and short.
-		var a = Fly(("aktualniLetadlo", 2), ("munition1", 1), ("cooling3", 1), ("cadence3", 1));
+		// Two belts; the cooling and cadence upgrades of plane 2 keep the bursts cool and short, and gas3 keeps it flying.
+		var a = Fly(("aktualniLetadlo", 2), ("munition1", 1), ("cooling3", 1), ("cadence3", 1), ("gas3", 1));
 		var belts = a.AmmoRightLandscape;
 		Assert.True(belts[0].activeSelf && belts[1].activeSelf && !belts[2].activeSelf);
 		Burst(a, "FireRight", 90);
 		Assert.Equal("10%", Belt(belts, 1));
-		EngineLoop.Run(25f, 0.1f);
+		EngineLoop.Run(30f, 0.1f);
 		Burst(a, "FireRight", 90);
 		Assert.Equal("0%", Belt(belts, 1));
 		Assert.Equal("20%", Belt(belts, 0));
 		Assert.Equal(20f, a.rightAmmo);
-		EngineLoop.Run(25f, 0.1f);
+		EngineLoop.Run(30f, 0.1f);
 
 		Input.Press("FireRight");
 		Assert.Equal(20, Shots(a, 5f).Count);
@@ -147,7 +147,7 @@ public class PlaneTests
 		Assert.DoesNotContain(a.rightFire, f => f.activeSelf);
 		Input.Release("FireRight");
 		// Cool, but still empty.
-		EngineLoop.Run(25f, 0.1f);
+		EngineLoop.Run(30f, 0.1f);
 		Input.Press("FireRight");
 		Assert.Empty(Shots(a, 1f));
 	}

@@ -24,7 +24,9 @@ namespace UnityEngine
 
 	public static class Time
 	{
-		public static float time { get; internal set; }
+		// Kept in double precision, so that long runs of frames don't drift from the invokes' times.
+		internal static double now;
+		public static float time { get { return (float)now; } }
 		public static float deltaTime { get; internal set; }
 		public static float timeScale = 1f;
 		public static float timeSinceLevelLoad { get { return time - levelLoadTime; } }
