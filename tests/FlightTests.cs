@@ -15,12 +15,7 @@ public class FlightTests
 	// its first frame.
 	static aero Board(int plane = 0, int level = 0, params string[] bought)
 	{
-		StartMainMenu();
-		Application.LoadLevel("1_CSR_1");
-		PlayerPrefs.SetInt("playerLevel", level);
-		PlayerPrefs.SetInt("aktualniLetadlo", plane);
-		foreach (var key in bought) PlayerPrefs.SetInt(key, 1);
-		return Mission();
+		return FirstMission(bought.Select(key => (key, (object)1)).Append(("playerLevel", level)).Append(("aktualniLetadlo", plane)).ToArray());
 	}
 
 	static aero Fly(int plane = 0, int level = 0, params string[] bought)
@@ -61,14 +56,6 @@ public class FlightTests
 	{
 		a.EnemyHitPlayer = true;
 		while (a.EnemyHitPlayer) EngineLoop.Frame(0.25f);
-	}
-
-	static void Push(string button)
-	{
-		Input.Press(button);
-		EngineLoop.Frame();
-		Input.Release(button);
-		EngineLoop.Frame();
 	}
 
 	[Fact]

@@ -14,21 +14,6 @@ public class MissionToolsTests
 	static readonly Vector3 LandPoint = new Vector3(3, 4, 7);
 
 	// A new career in the first mission, with the prefs the test sets before the scene is built.
-	static aero StartMission(params (string key, object value)[] prefs)
-	{
-		StartMainMenu();
-		Application.LoadLevel("1_CSR_1");
-		foreach (var (key, value) in prefs)
-			if (value is string s) PlayerPrefs.SetString(key, s); else PlayerPrefs.SetInt(key, (int)value);
-		return Mission();
-	}
-
-	static void Press(string button)
-	{
-		Input.Press(button);
-		EngineLoop.Frame();
-		Input.Release(button);
-	}
 
 	// The plane reaches an airfield: the field shows the land button and gives its point, and the
 	// player presses Land.
@@ -37,7 +22,7 @@ public class MissionToolsTests
 		a.PristavaciTriger = onAirfield;
 		a.showPristavani();
 		a.updateLandPoint(LandPoint);
-		Press("Land");
+		Push("Land");
 	}
 
 	// Lands on an airfield, which opens the in-flight shop.
@@ -68,7 +53,7 @@ public class MissionToolsTests
 	[Fact]
 	public void LandingOnAnAirfieldStopsRefuelsAndOpensTheShopUntilTakeOff()
 	{
-		var a = StartMission();
+		var a = FirstMission();
 		EngineLoop.Frame();
 		var plane = a.spitFireRotace.transform;
 		Land(a, true);
@@ -99,7 +84,7 @@ public class MissionToolsTests
 		Assert.Equal(at, plane.position);
 		Assert.True(a.letadlo.activeSelf);
 
-		Press("TakeOff");
+		Push("TakeOff");
 		Assert.Equal(1f, Time.timeScale);
 		Assert.False(a.pristavani[5].activeSelf);
 		EngineLoop.Run(2.02f);
@@ -116,7 +101,7 @@ public class MissionToolsTests
 	[Fact]
 	public void LandingAwayFromAnAirfieldCrashes()
 	{
-		var a = StartMission();
+		var a = FirstMission();
 		EngineLoop.Frame();
 		Land(a, false);
 		EngineLoop.Run(13.1f);
@@ -135,7 +120,7 @@ public class MissionToolsTests
 	[Fact]
 	public void OpeningTheShopShowsMoneyAndCountsInTheLanguageAndClosesTheMinimap()
 	{
-		var a = StartMission(("language", "czech"), ("money", 500), ("bombs4", 3), ("rockets2", 2),
+		var a = FirstMission(("language", "czech"), ("money", 500), ("bombs4", 3), ("rockets2", 2),
 			("cannonBullets", 40), ("ammo", 1), ("gallon", 4), ("toolbox", 5));
 		var s = InFlightShop(a);
 		EngineLoop.Frame();
@@ -153,7 +138,7 @@ public class MissionToolsTests
 	[Fact]
 	public void EachItemBuysWithMoneyAndUpdatesItsLabels()
 	{
-		var a = StartMission(("money", 1000), ("bombs4", 2), ("rockets2", 1), ("toolbox", 3));
+		var a = FirstMission(("money", 1000), ("bombs4", 2), ("rockets2", 1), ("toolbox", 3));
 		var s = InFlightShop(a);
 		EngineLoop.Frame();
 		LandAndOpenShop(a);
@@ -189,7 +174,7 @@ public class MissionToolsTests
 	[Fact]
 	public void TooLittleMoneyShowsTheMessageAndBuysNothing()
 	{
-		var a = StartMission(("money", 99), ("toolbox", 2));
+		var a = FirstMission(("money", 99), ("toolbox", 2));
 		var s = InFlightShop(a);
 		EngineLoop.Frame();
 		LandAndOpenShop(a);
@@ -204,7 +189,7 @@ public class MissionToolsTests
 	[Fact]
 	public void ClosingRestartsTimeAndHandsTheCountsBackToTheFlight()
 	{
-		var a = StartMission(("money", 100), ("bombs4", 1));
+		var a = FirstMission(("money", 100), ("bombs4", 1));
 		var s = InFlightShop(a);
 		EngineLoop.Frame();
 		LandAndOpenShop(a);
@@ -229,7 +214,7 @@ public class MissionToolsTests
 	[InlineData(2, 3)]
 	public void ReachingASpawnPointSpawnsPlanesByDifficultyOnce(int diff, int planes)
 	{
-		var a = StartMission(("diff", diff));
+		var a = FirstMission(("diff", diff));
 		var spawn = EnemySpawn();
 		EngineLoop.Frame();
 		EngineLoop.Meet(spawn.gameObject, Obj<BoxCollider>("wall"));
@@ -246,11 +231,11 @@ public class MissionToolsTests
 	[Fact]
 	public void PausingShowsTheLabelsAndTheObjectivesPanelInTheLanguage()
 	{
-		var a = StartMission(("language", "czech"), ("oznacenystat", 9));
+		var a = FirstMission(("language", "czech"), ("oznacenystat", 9));
 		var p = PauseMenu(a);
 		EngineLoop.Frame();
 		Assert.Equal("", p.ostatniLabely[3].text);
-		Press("Pause");
+		Push("Pause");
 		EngineLoop.Frame();
 		Assert.True(a.pauseGO.activeSelf);
 		Assert.Equal(new[] { "radar", "Ukončit misi", "pokračovat", "Mission: Francie" }, p.ostatniLabely.Select(l => l.text));
@@ -260,10 +245,10 @@ public class MissionToolsTests
 	[Fact]
 	public void SpanishShowsItsOwnObjectivesPanelNotTheItalianOne()
 	{
-		var a = StartMission(("language", "spain"), ("oznacenystat", 21));
+		var a = FirstMission(("language", "spain"), ("oznacenystat", 21));
 		var p = PauseMenu(a);
 		EngineLoop.Frame();
-		Press("Pause");
+		Push("Pause");
 		EngineLoop.Frame();
 		Assert.Equal(new[] { "radar", "salir de la misión", "volver", "misión: Alemania" }, p.ostatniLabely.Select(l => l.text));
 		Assert.True(p.obj[7].activeSelf);
@@ -275,7 +260,7 @@ public class MissionToolsTests
 	[Fact]
 	public void TheObjectiveForTheLanguageAndDifficultyShowsAtItsTextSize()
 	{
-		var a = StartMission(("language", "german"), ("diff", 1));
+		var a = FirstMission(("language", "german"), ("diff", 1));
 		var o = Objectives();
 		o.vekolistTextu = 36;
 		EngineLoop.Frame();

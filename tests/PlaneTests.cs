@@ -12,26 +12,11 @@ public class PlaneTests
 	public PlaneTests() { Clean(); }
 
 	// A new career flies its first mission with the prefs the test sets before the scene starts.
-	static aero Fly(params (string key, int value)[] prefs)
+	static aero Fly(params (string key, object value)[] prefs)
 	{
-		StartMainMenu();
-		Application.LoadLevel("1_CSR_1");
-		foreach (var (key, value) in prefs) PlayerPrefs.SetInt(key, value);
-		var a = Mission();
+		var a = FirstMission(prefs);
 		EngineLoop.Frame();
 		return a;
-	}
-
-	// Each button pressed for one frame and released on the next.
-	static void Push(params string[] buttons)
-	{
-		foreach (var button in buttons)
-		{
-			Input.Press(button);
-			EngineLoop.Frame();
-			Input.Release(button);
-			EngineLoop.Frame();
-		}
 	}
 
 	// An enemy hits the plane (nothing in src sets the flag); hits count at most once per 1.5 s.

@@ -13,23 +13,11 @@ public class SkillsTests
 	// A new career flies its first mission with the given rank, plane and stock of one weapon.
 	static aero Fly(int level, int plane, string stock = null, int count = 0)
 	{
-		StartMainMenu();
-		Application.LoadLevel("1_CSR_1");
-		PlayerPrefs.SetInt("playerLevel", level);
-		PlayerPrefs.SetInt("aktualniLetadlo", plane);
-		if (stock != null) PlayerPrefs.SetInt(stock, count);
-		var a = Mission();
+		var prefs = new List<(string, object)> { ("playerLevel", level), ("aktualniLetadlo", plane) };
+		if (stock != null) prefs.Add((stock, count));
+		var a = FirstMission(prefs.ToArray());
 		EngineLoop.Frame();
 		return a;
-	}
-
-	// A button pressed for one frame and released on the next.
-	static void Push(string button)
-	{
-		Input.Press(button);
-		EngineLoop.Frame();
-		Input.Release(button);
-		EngineLoop.Frame();
 	}
 
 	static GameObject Level() { return GameObject.FindGameObjectWithTag("levelObjects"); }
