@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
 using Xunit;
@@ -8,7 +7,6 @@ public class BasesTests
 {
 	public BasesTests() { Clean(); }
 
-	static List<Transform> Children(GameObject go) { return Get<List<Transform>>(go.transform, "children"); }
 	static void Fall(GameObject building) { building.GetComponent<zakladnaV2>().znic(); }
 	static int Ruined(GameObject[] buildings) { return buildings.Count(b => b.GetComponent<SpriteRenderer>().sprite.name == "ruin"); }
 	// A long wait, on frames of 0.1 s.

@@ -1,6 +1,4 @@
-using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using UnityEngine;
 using Xunit;
 using static Scene;
@@ -39,13 +37,6 @@ public class MissionToolsTests
 	{
 		for (int i = 0; i < 100 && !done(); i++) EngineLoop.Frame();
 		Assert.True(done());
-	}
-
-	static List<GameObject> SceneObjects()
-	{
-		// The stand-in has no FindObjectsOfType/FindGameObjectsWithTag: read its registry.
-		var f = typeof(EngineLoop).GetField("objects", BindingFlags.NonPublic | BindingFlags.Static);
-		return ((List<GameObject>)f.GetValue(null)).ToList();
 	}
 
 	// ---- Land and take off (aero) ----

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using UnityEngine;
 using Xunit;
 using static Scene;
@@ -26,18 +25,10 @@ public class PlaneTests
 		EngineLoop.Run(1.6f);
 	}
 
-	static List<Transform> Under(GameObject go) { return Get<List<Transform>>(go.transform, "children"); }
-	static List<Transform> Bullets(aero a) { return Under(a.letadlo).Where(t => t.name == "bulletPlayer").ToList(); }
+	static List<Transform> Bullets(aero a) { return Children(a.letadlo).Where(t => t.name == "bulletPlayer").ToList(); }
 	static float Heat(aero a, int bar) { return a.chladic[bar].transform.localScale.x; }
 	static string Belt(GameObject[] belts, int i) { return belts[i].GetComponent<UISprite>().spriteName; }
 	static float Needle(GameObject[] needles) { return needles[1].transform.localEulerAngles.z; }
-
-	// The stand-in has no FindObjectsOfType: read its registry.
-	static List<GameObject> SceneObjects()
-	{
-		var f = typeof(EngineLoop).GetField("objects", BindingFlags.NonPublic | BindingFlags.Static);
-		return ((List<GameObject>)f.GetValue(null)).ToList();
-	}
 
 	// Runs frames for the given time; returns when and where (on the plane) each new bullet appeared.
 	static List<(float time, Vector3 at)> Shots(aero a, float seconds)
@@ -302,17 +293,17 @@ public class PlaneTests
 		var a = Fly();
 		a.enemiesFile.transform.position = new Vector3(4, 5, 0);
 		a.anotherWave();
-		Assert.Empty(Under(a.enemiesFile));
+		Assert.Empty(Children(a.enemiesFile));
 		// The first comes within 15 s (drawn at Start), the others within 60 s of the call.
 		EngineLoop.Run(15.1f);
-		Assert.NotEmpty(Under(a.enemiesFile));
+		Assert.NotEmpty(Children(a.enemiesFile));
 		EngineLoop.Run(45f);
-		var planes = Under(a.enemiesFile);
+		var planes = Children(a.enemiesFile);
 		Assert.Equal(21, planes.Count);
 		Assert.All(planes, p => Assert.Contains(p.name, a.enemies.Select(e => e.name + "(Clone)")));
 		Assert.All(planes, p => Assert.Equal(new Vector3(4, 5, 0), p.position));
 		EngineLoop.Run(60f);
-		Assert.Equal(21, Under(a.enemiesFile).Count);
+		Assert.Equal(21, Children(a.enemiesFile).Count);
 	}
 
 	[Fact]

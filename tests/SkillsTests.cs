@@ -24,7 +24,6 @@ public class SkillsTests
 
 	// The Transform stand-in has no childCount/GetChild (the game never uses them), so the
 	// children are read from its list.
-	static List<Transform> Under(GameObject go) { return Get<List<Transform>>(go.transform, "children"); }
 
 	static GameObject Cooldown(aero a, int i) { return a.coolDownAbilitiesLandscape[i]; }
 	static int Heard(AudioSource s, AudioClip clip) { return s.playedOneShots.Count(c => c == clip); }
@@ -50,12 +49,12 @@ public class SkillsTests
 		EngineLoop.Run(3.5f);
 		Assert.False(a.throwBomb[0].activeSelf);
 		Assert.True(a.throwBomb[3].GetComponent<SpriteRenderer>().enabled);
-		Assert.Empty(Under(Level()));
+		Assert.Empty(Children(Level()));
 		EngineLoop.Run(0.5f);
 		Assert.Equal("default", a.throwBomb[1].GetComponent<Animator>().played.Last());
 		var crater = Level().transform.FindChild("krater(Clone)");
 		Assert.Equal(-3.9f, crater.localPosition.z, 3);
-		var blast = Under(Level()).Single(t => t.name.StartsWith("part"));
+		var blast = Children(Level()).Single(t => t.name.StartsWith("part"));
 		Assert.Equal(0.5f, blast.localScale.x);
 		EngineLoop.Run(2f);
 		Assert.True(blast.gameObject == null);
@@ -86,9 +85,9 @@ public class SkillsTests
 		EngineLoop.Run(3f);
 		Assert.False(a.massBombs[0].activeSelf);
 		Assert.All(Enumerable.Range(1, 5), i => Assert.Equal("default", a.massBombs[i].GetComponent<Animator>().played.Last()));
-		Assert.Equal(5, Under(Level()).Count(t => t.name == "krater(Clone)"));
-		Assert.Equal(5, Under(Level()).Count(t => t.name.StartsWith("part")));
-		Assert.All(Under(Level()), t => Assert.Equal(-3.9f, t.localPosition.z, 3));
+		Assert.Equal(5, Children(Level()).Count(t => t.name == "krater(Clone)"));
+		Assert.Equal(5, Children(Level()).Count(t => t.name.StartsWith("part")));
+		Assert.All(Children(Level()), t => Assert.Equal(-3.9f, t.localPosition.z, 3));
 	}
 
 	[Fact]
