@@ -12,6 +12,41 @@ public class showObjectivesSkript : MonoBehaviour
     // Token: 0x0600042D RID: 1069 RVA: 0x0001C12C File Offset: 0x0001A32C
     private void Start()
     {
+        aero aero2 = GameObject.FindGameObjectWithTag("cameraPivot").GetComponent<aero>();
+        // "diff" holds 0 for easy, 1 for medium and 2 for hard. An unmatched language shows nothing.
+        int diff = PlayerPrefs.GetInt("diff");
+        if (PlayerPrefs.GetString("language") == "english")
+        {
+            aero2.showObjectives(new string[] { englishEasy, englishMedium, englishHard }[diff], vekolistTextu);
+        }
+        else if (PlayerPrefs.GetString("language") == "czech")
+        {
+            aero2.showObjectives(new string[] { czechEasy, czechMedium, czechHard }[diff], vekolistTextu);
+        }
+        else if (PlayerPrefs.GetString("language") == "polish")
+        {
+            aero2.showObjectives(new string[] { polishEasy, polishMedium, polishHard }[diff], vekolistTextu);
+        }
+        else if (PlayerPrefs.GetString("language") == "french")
+        {
+            aero2.showObjectives(new string[] { frenchEasy, frenchMedium, frenchHard }[diff], vekolistTextu);
+        }
+        else if (PlayerPrefs.GetString("language") == "dutch")
+        {
+            aero2.showObjectives(new string[] { dutchEasy, dutchMedium, dutchHard }[diff], vekolistTextu);
+        }
+        else if (PlayerPrefs.GetString("language") == "german")
+        {
+            aero2.showObjectives(new string[] { germanEasy, germanMedium, germanHard }[diff], vekolistTextu);
+        }
+        else if (PlayerPrefs.GetString("language") == "italy")
+        {
+            aero2.showObjectives(new string[] { italyEasy, italyMedium, italyHard }[diff], vekolistTextu);
+        }
+        else if (PlayerPrefs.GetString("language") == "spain")
+        {
+            aero2.showObjectives(new string[] { spainEasy, spainMedium, spainHard }[diff], vekolistTextu);
+        }
     }
 
     // Token: 0x0600042E RID: 1070 RVA: 0x00003B78 File Offset: 0x00001D78

@@ -251,17 +251,16 @@ public class MissionToolsTests
 	[Fact]
 	public void TheObjectiveForTheLanguageAndDifficultyShowsAtItsTextSize()
 	{
-		var a = FirstMission(("language", "german"), ("diff", 1));
-		var o = Objectives();
-		o.vekolistTextu = 36;
-		EngineLoop.Frame();
-		// No src code joins the two (notes: bases J8): pick "<language><Easy|Medium|Hard by diff>".
-		var level = new[] { "Easy", "Medium", "Hard" }[PlayerPrefs.GetInt("diff")];
-		a.showObjectives(Get<string>(o, PlayerPrefs.GetString("language") + level), o.vekolistTextu);
-		Assert.True(a.lokalizace.activeSelf);
-		Assert.Equal("germanMedium objectives", Text(a.lokalizace));
-		Assert.Equal(36, a.lokalizace.GetComponent<UILabel>().fontSize);
-		EngineLoop.Run(5f);
-		Assert.False(a.lokalizace.activeSelf);
+		foreach (var (language, diff, text) in new[] { ("german", 1, "germanMedium"), ("czech", 2, "czechHard") })
+		{
+			var a = FirstMission(("language", language), ("diff", diff));
+			Objectives().vekolistTextu = 36;
+			EngineLoop.Frame();
+			Assert.True(a.lokalizace.activeSelf);
+			Assert.Equal(text + " objectives", Text(a.lokalizace));
+			Assert.Equal(36, a.lokalizace.GetComponent<UILabel>().fontSize);
+			EngineLoop.Run(5f);
+			Assert.False(a.lokalizace.activeSelf);
+		}
 	}
 }
