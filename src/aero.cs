@@ -1227,7 +1227,7 @@ public class aero : MonoBehaviour
 					coolDownAbilitiesLandscape[3].SetActive(false);
 				}
 				zrychleniLetadlaBool = false;
-				zrychleniLetadlaCoolDown = 0;
+				zrychleniLetadlaCoolDown = 15;
 			}
 		}
 	}

@@ -199,7 +199,7 @@ public class SkillsTests
 	}
 
 	[Fact]
-	public void TurboSpeedsThePlaneUpForTenSeconds()
+	public void TurboSpeedsThePlaneUpForTenSecondsAndCoolsDownForFifteen()
 	{
 		var a = Fly(7, 2);
 		Push("Turbo");
@@ -220,6 +220,10 @@ public class SkillsTests
 		Assert.False(Cooldown(a, 3).activeSelf);
 		Push("Turbo");
 		Assert.True(a.sprityProZrychleni[0].activeSelf);
+		Assert.Equal("15", Text(Cooldown(a, 3)));
+		EngineLoop.Run(11f);
+		Push("Turbo");
+		Assert.False(a.sprityProZrychleni[0].activeSelf);
 	}
 
 	[Fact]
