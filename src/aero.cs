@@ -3208,8 +3208,8 @@ public class aero : MonoBehaviour
 	
 	public void useAmmo()
 	{
-		// There is nothing to refill when both guns are on their top belts and both are full.
-		if(actualBulletLeft == maxBulletLeft && leftAmmo == 100 && rightAmmo == 100 && actualBulletRight == maxBulletRight)
+		// There is nothing to refill when both guns are on their top belts, both are full and neither is out of ammo.
+		if(actualBulletLeft == maxBulletLeft && leftAmmo == 100 && rightAmmo == 100 && actualBulletRight == maxBulletRight && noAmmoLeft == false && noAmmoRight == false)
 		{
 			return;
 		}

@@ -129,6 +129,22 @@ public class PlaneTests
 	}
 
 	[Fact]
+	public void AnAmmoBoxReloadsAGunSpentOnItsOnlyBelt()
+	{
+		var a = Fly(("gas1", 1), ("ammo", 2));
+		for (int burst = 0; burst < 2; burst++) { Burst(a, "FireRight", 45); EngineLoop.Run(30f, 0.1f); }
+		Burst(a, "FireRight", 10);
+		Input.Press("FireRight");
+		Assert.Empty(Shots(a, 1f));
+		Input.Release("FireRight");
+		Push("Ammo");
+		Assert.Equal("1", Text(a.labelyItemyLandscape[0]));
+		Assert.Equal(1, PlayerPrefs.GetInt("ammo"));
+		Input.Press("FireRight");
+		Assert.NotEmpty(Shots(a, 1f));
+	}
+
+	[Fact]
 	public void EachItemRefillsOnceAndShowsHowManyAreLeft()
 	{
 		var a = Fly(("gas1", 1), ("endurance1", 1), ("ammo", 1), ("toolbox", 1), ("gallon", 1));
