@@ -314,6 +314,7 @@ public class aero : MonoBehaviour
 		PlayerPrefs.SetInt("CarPerLevel", 0);
 		PlayerPrefs.SetInt("TankPerLevel", 0);
 		PlayerPrefs.SetInt("CapturePerLevel", 0);
+		PlayerPrefs.SetInt("missionresult", 0);
 		if(PlayerPrefs.GetString("orientation") == "portrait")
 		{
 			Screen.orientation = ScreenOrientation.Portrait;

@@ -247,7 +247,7 @@ public void detekceTanku(GameObject coll){
 				if(obtiznost==2){
 				aeroo.konecMise();
 				aeroo.setMissionResult(false);
-				PlayerPrefs.SetInt("missionResult",0);
+				PlayerPrefs.SetInt("missionresult",0);
 				print("mission failed (hard)");
 				}
 				
@@ -259,7 +259,7 @@ public void detekceTanku(GameObject coll){
 				if(obtiznost==1){
 				aeroo.konecMise();
 				aeroo.setMissionResult(false);
-				PlayerPrefs.SetInt("missionResult",0);
+				PlayerPrefs.SetInt("missionresult",0);
 				print("mission failed (medium)");
 				}
 				
@@ -276,7 +276,7 @@ public void detekceTanku(GameObject coll){
 				aeroo.konecMise();
 				aeroo.setMissionResult(false);
 				print("mission failed (easy)");
-				PlayerPrefs.SetInt("missionResult",0);
+				PlayerPrefs.SetInt("missionresult",0);
 				}
 			}else if(zivoty<=70 && zivoty>67 && !pole[10]){
 				obsahPodminky();
@@ -311,7 +311,7 @@ public void detekceTanku(GameObject coll){
 				if(obtiznost==2){
 				aeroo.konecMise();
 				aeroo.setMissionResult(false);
-				PlayerPrefs.SetInt("missionResult",0);
+				PlayerPrefs.SetInt("missionresult",0);
 				print("mission failed (hard)");
 				}
 				
@@ -320,7 +320,7 @@ public void detekceTanku(GameObject coll){
 				if(obtiznost==1){
 				aeroo.konecMise();
 				aeroo.setMissionResult(false);
-				PlayerPrefs.SetInt("missionResult",0);
+				PlayerPrefs.SetInt("missionresult",0);
 				print("mission failed (medium)");
 				}
 				
@@ -330,7 +330,7 @@ public void detekceTanku(GameObject coll){
 				aeroo.konecMise();
 				aeroo.setMissionResult(false);
 				print("mission failed (easy)");
-				PlayerPrefs.SetInt("missionResult",0);
+				PlayerPrefs.SetInt("missionresult",0);
 				}
 			}
 		

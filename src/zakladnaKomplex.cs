@@ -245,8 +245,8 @@ public class zakladnaKomplex : MonoBehaviour
     // Token: 0x06000492 RID: 1170 RVA: 0x00021118 File Offset: 0x0001F318
     public void znicBudovu()
     {
-        // A stored missionResult of 1 halts all further destruction.
-        if (PlayerPrefs.GetInt("missionResult") == 1)
+        // A stored "missionresult" of 1 halts all further destruction.
+        if (PlayerPrefs.GetInt("missionresult") == 1)
         {
             return;
         }
@@ -284,7 +284,7 @@ public class zakladnaKomplex : MonoBehaviour
                 {
                     this.aero.GetComponent<aero>().konecMise();
                     this.aero.GetComponent<aero>().setMissionResult(false);
-                    PlayerPrefs.SetInt("missionResult", 0);
+                    PlayerPrefs.SetInt("missionresult", 0);
                     print("mission failed (hard)");
                 }
             }
@@ -306,7 +306,7 @@ public class zakladnaKomplex : MonoBehaviour
                 {
                     this.aero.GetComponent<aero>().konecMise();
                     this.aero.GetComponent<aero>().setMissionResult(false);
-                    PlayerPrefs.SetInt("missionResult", 0);
+                    PlayerPrefs.SetInt("missionresult", 0);
                     print("mission failed (medium)");
                 }
             }
@@ -329,7 +329,7 @@ public class zakladnaKomplex : MonoBehaviour
                     this.aero.GetComponent<aero>().konecMise();
                     this.aero.GetComponent<aero>().setMissionResult(false);
                     print("mission failed (easy)");
-                    PlayerPrefs.SetInt("missionResult", 0);
+                    PlayerPrefs.SetInt("missionresult", 0);
                 }
             }
 
@@ -389,7 +389,7 @@ public class zakladnaKomplex : MonoBehaviour
             {
                 this.aero.GetComponent<aero>().konecMise();
                 this.aero.GetComponent<aero>().setMissionResult(false);
-                PlayerPrefs.SetInt("missionResult", 0);
+                PlayerPrefs.SetInt("missionresult", 0);
                 print("mission failed (hard)");
             }
         }
@@ -400,7 +400,7 @@ public class zakladnaKomplex : MonoBehaviour
             {
                 this.aero.GetComponent<aero>().konecMise();
                 this.aero.GetComponent<aero>().setMissionResult(false);
-                PlayerPrefs.SetInt("missionResult", 0);
+                PlayerPrefs.SetInt("missionresult", 0);
                 print("mission failed (medium)");
             }
         }
@@ -410,7 +410,7 @@ public class zakladnaKomplex : MonoBehaviour
             this.aero.GetComponent<aero>().konecMise();
             this.aero.GetComponent<aero>().setMissionResult(false);
             print("mission failed (easy)");
-            PlayerPrefs.SetInt("missionResult", 0);
+            PlayerPrefs.SetInt("missionresult", 0);
         }
 
         // The clamped copy keeps the label from showing a negative percentage.

@@ -172,6 +172,30 @@ public class BasesTests
 		Assert.Equal("endMission", Application.loadedLevelName);
 	}
 
+	// A won mission halts an allied base's fall; the next mission starts with no result stored.
+	[Fact]
+	public void AfterAWonMissionAColumnDestroysNothingUntilTheNextMission()
+	{
+		var a = BasesMission(diff: 1);
+		Success().flyEnemiesMedium = 1;
+		var z = ZakladnaKomplex(ally: true);
+		var column = Column();
+		EngineLoop.Frame();
+		Success().lessTheCountFly();
+		Assert.True(a.missionResults[0].activeSelf);
+		EngineLoop.Meet(z.gameObject, Panzer(column));
+		EngineLoop.Frame();
+		Assert.Equal((0, "100%"), (Ruined(z.domecky), z.textovka.text));
+
+		BasesMission(diff: 1);
+		z = ZakladnaKomplex(ally: true);
+		column = Column();
+		EngineLoop.Frame();
+		EngineLoop.Meet(z.gameObject, Panzer(column));
+		EngineLoop.Frame();
+		Assert.Equal((1, "99%"), (Ruined(z.domecky), z.textovka.text));
+	}
+
 	[Fact]
 	public void AnEnemyHeldBaseIgnoresColumnsAndItsTicksDestroyNothing()
 	{

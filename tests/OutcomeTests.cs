@@ -47,14 +47,14 @@ public class OutcomeTests
 		// waves' time (23 s), nor past it while the last condition is missing.
 		foreach (var condition in new[] { "events", "bases", "fliers", "waves" }.Where(c => c != last)) Meet(s, condition);
 		EngineLoop.Run(22.9f - Time.timeSinceLevelLoad);
-		Assert.False(PlayerPrefs.HasKey("missionresult"));
+		Assert.Equal(0, PlayerPrefs.GetInt("missionresult"));
 		Assert.False(a.missionResults[0].activeSelf);
 
 		Meet(s, last);
 		if (last == "events")
 		{
 			EngineLoop.Run(19.9f);
-			Assert.False(PlayerPrefs.HasKey("missionresult"));
+			Assert.Equal(0, PlayerPrefs.GetInt("missionresult"));
 		}
 		EngineLoop.Run(0.2f);
 		Assert.True(Won(a));
