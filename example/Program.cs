@@ -5,7 +5,7 @@ using UnityEngine;
 
 // The host's part for the game's first scene, "main menu": builds the scene's objects in code as the
 // scene file would, runs the first frame, prints what the menu shows, then calls each handler named
-// on the command line (e.g. campain, profile) and prints the scene the menu asks to load.
+// on the command line (e.g. campain, profile) and prints the scene the menu asks to load, if any.
 static class Program
 {
 	static GameObject[] Objs<T>(int n) where T : Component, new()
@@ -50,9 +50,10 @@ static class Program
 		{
 			var m = typeof(mainMenu).GetMethod(handler, BindingFlags.Instance | BindingFlags.Public);
 			if (m == null || m.GetParameters().Length != 0) { Console.WriteLine(handler + ": no such handler"); continue; }
+			var level = Application.loadedLevelName;
 			m.Invoke(menu, null);
 			EngineLoop.Frame();
-			Console.WriteLine(handler + " -> " + (Application.quitRequested ? "quit" : "load \"" + Application.loadedLevelName + "\""));
+			Console.WriteLine(handler + " -> " + (Application.quitRequested ? "quit" : Application.loadedLevelName != level ? "load \"" + Application.loadedLevelName + "\"" : "loaded nothing"));
 		}
 	}
 }
