@@ -91,6 +91,10 @@ public class missionSuccess : MonoBehaviour {
 		if (countEvents == 0) {
 			ok2 = true;
 		}
+		// Likewise with no flying enemies for this difficulty.
+		if (flyEnemies == 0) {
+			ok3 = true;
+		}
 
 	}
 	public void lessTheEventCount(float cas)
@@ -138,8 +142,8 @@ public class missionSuccess : MonoBehaviour {
 		}
 	public void lessTheCountFly()
 	{
-		// The configured count must match the number of calls exactly. A count of 0 never sets
-		// ok3, because the first call makes it -1.
+		// The configured count must match the number of calls exactly. A count of 0 has set ok3
+		// in Start already.
 		flyEnemies--;
 		if (flyEnemies == 0) {
 			ok3 = true;

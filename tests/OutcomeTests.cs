@@ -63,6 +63,20 @@ public class OutcomeTests
 		Assert.Equal("endMission", Application.loadedLevelName);
 	}
 
+	// A difficulty that sends no fliers needs none down to be won.
+	[Fact]
+	public void ADifficultyWithNoFliersIsWonByTheOtherConditions()
+	{
+		PlayerPrefs.SetInt("diff", 0);
+		var a = Mission();
+		var s = MissionContent();
+		s.flyEnemiesEasy = 0;
+		EngineLoop.Frame();
+		foreach (var condition in new[] { "events", "bases", "waves" }) Meet(s, condition);
+		EngineLoop.Run(0.2f);
+		Assert.True(Won(a));
+	}
+
 	[Fact]
 	public void OnlyTheStoredDifficultysContentRunsAndItsSendersSendOnTime()
 	{
