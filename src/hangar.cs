@@ -33,8 +33,8 @@ public class hangar : MonoBehaviour {
 	public GameObject[] currentSpecials;
 
 	/// <summary>
-	/// All three selections start at 0 on every scene load. Start reads none of the keys that
-	/// toMainMenu writes.
+	/// All three selections start at 0 on every scene load; Start then steps them to the keys that
+	/// toMainMenu wrote.
 	/// </summary>
 	private int currentIndexLetadla;
 	private int currentIndexVlajky;
@@ -140,6 +140,20 @@ public class hangar : MonoBehaviour {
 		// Plane 0 is shown first, and its price letadlaCeny[0] is 0, so the price label starts at
 		// "0" to match.
 		moneyGO[1].GetComponent<UILabel>().text ="0";
+		// The stored plane, camouflage and flag are stepped to as their buttons would, so the
+		// hangar shows them and leaving at once keeps them.
+		for(int i = 0; i < PlayerPrefs.GetInt("aktualniLetadlo"); i++)
+		{
+			nextPlane();
+		}
+		for(int i = 0; i < PlayerPrefs.GetInt("maskovani"); i++)
+		{
+			nextMasking();
+		}
+		for(int i = 0; i < PlayerPrefs.GetInt("vlajka"); i++)
+		{
+			nextFlag();
+		}
 		setLanguage();
 		// PlayerPrefs.GetInt returns 0 for a missing key, so the help toast opens on the first
 		// hangar visit of a saved profile. The key is set to 1 right after. If the stored language

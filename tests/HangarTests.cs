@@ -184,6 +184,14 @@ public class HangarTests
 		h.toMainMenu();
 		Assert.Equal("main menu", Application.loadedLevelName);
 		Assert.Equal(new[] { 2, 2, 5 }, new[] { "aktualniLetadlo", "maskovani", "vlajka" }.Select(PlayerPrefs.GetInt));
+
+		// The hangar opens on the stored loadout, and leaving at once keeps it.
+		h = Enter();
+		Assert.Equal(new[] { Names[2], "spitfire_maskovani3", "vlajky_usa", "usa", "maskovani_3" },
+			new[] { Text(h.letadlo[2]), Sprite(h.letadlaNahore[2]), Side(h, 2, "left"), Sprite(h.currentSpecials[0]), Sprite(h.currentSpecials[1]) });
+		Assert.Equal(new[] { 2 }, Enumerable.Range(0, 4).Where(i => h.letadlaNahore[i].activeSelf));
+		h.toMainMenu();
+		Assert.Equal(new[] { 2, 2, 5 }, new[] { "aktualniLetadlo", "maskovani", "vlajka" }.Select(PlayerPrefs.GetInt));
 	}
 
 	// buyPlane checks the money again itself: short by one buys nothing, exact funds are enough.
