@@ -150,14 +150,9 @@ public class zakladna : MonoBehaviour {
                     makeItem = false;
                 }
             }
-            // The count is held at 2, so every hit after the third runs the third-hit branch
-            // again: effects, sound and another progress report. makeItem prevents a second
-            // pickup.
+            // After the third hit the count is 3, as after "bomba2", so later bombs leave the base
+            // alone: it reports its progress once.
             hitCount++;
-            if (hitCount == 3)
-            {
-                hitCount = 2;
-            }
         }
     }
 

@@ -65,6 +65,14 @@ public class BasesTests
 		EngineLoop.Run(2.1f);
 		Assert.DoesNotContain(z.one.Concat(z.two).Concat(z.three), o => o.activeSelf);
 		Assert.Equal("+ 30 XP", Text(a.xpLabels[0]));
+
+		// A fourth bomb finds the base already destroyed: no effects, sound or score again.
+		bomb = Bomb();
+		EngineLoop.Meet(z.gameObject, bomb);
+		Assert.True(bomb.transform.parent.gameObject.activeSelf);
+		Assert.DoesNotContain(z.one, o => o.activeSelf);
+		Assert.Equal(30, PlayerPrefs.GetInt("XPPerLevel"));
+		Assert.Equal(3, z.audio.playedOneShots.Count(c => c == z.zvuk));
 	}
 
 	[Fact]
@@ -177,7 +185,6 @@ public class BasesTests
 	public void AfterAWonMissionAColumnDestroysNothingUntilTheNextMission()
 	{
 		var a = BasesMission(diff: 1);
-		Success().flyEnemiesMedium = 1;
 		var z = ZakladnaKomplex(ally: true);
 		var column = Column();
 		EngineLoop.Frame();
