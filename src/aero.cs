@@ -60,7 +60,7 @@ public class aero : MonoBehaviour
 	private bool shootLeft = false;
 	private bool shootRight = false;
 	private float rotateFactor = 50f;
-	private bool miniMapActive = true;
+	private bool miniMapActive = false;
 	public GameObject[] throwBomb;
 	public GameObject[] massBombs;
 	public GameObject pauseGO;
@@ -600,6 +600,9 @@ public class aero : MonoBehaviour
 			}
 		}
 		
+		// Fuel starts at the full-tank angle of the chosen tier.
+		palivoZmena = maxGas;
+		
 		// A lower maxHealth is better, since it sits further from the 300 limit. Tier 3 (70)
 		// survives 28 hits, tier 2 (130) 21, and tier 1 and the default (180) 15.
 		if(PlayerPrefs.GetInt("endurance3") == 1 && (PlayerPrefs.GetInt("aktualniLetadlo") == 2 || PlayerPrefs.GetInt("aktualniLetadlo") == 3))
@@ -963,7 +966,7 @@ public class aero : MonoBehaviour
 		
 		//chlazeni
 		//levá
-		if(shootLeft == false && shootRight == false)
+		if(shootLeft == false)
 		{
 			if((Time.time - chladicTime2) > 1f)
 			{
@@ -2169,10 +2172,9 @@ public class aero : MonoBehaviour
 		if(PlayerPrefs.GetInt("mapa") == 1)
 		{
 			zvuky[1].PlayOneShot(audioKlipy[0]);
-			// The flag is applied and then flipped, so miniMapActive holds the state the next
-			// press will set.
-			minimapa[0].gameObject.SetActive(miniMapActive);
+			// The flag is flipped and then applied, so miniMapActive holds whether the map shows.
 			miniMapActive = !miniMapActive;
+			minimapa[0].gameObject.SetActive(miniMapActive);
 		}
 	}
 	
@@ -3150,7 +3152,11 @@ public class aero : MonoBehaviour
 	{
 		canon[2].SetActive(false);
 		shootCanon = false;
-		zvuky[0].Pause();
+		// zvuky[0] is the machine guns' sound, so it pauses only while neither gun fires.
+		if(shootLeft == false && shootRight == false)
+		{
+			zvuky[0].Pause();
+		}
 	}
 	
 	public void useGas()

@@ -293,7 +293,8 @@ public class FlightTests
 		Assert.False(a.pauseGO.activeSelf);
 		// Without a landing zone the land and take-off buttons stay hidden.
 		Assert.Equal(new[] { true, true, true, true, false, false }, a.buttonsForPauseLandscape.Select(b => b.activeSelf));
-		Assert.True(a.minimapa[0].activeSelf);
+		// The map wasn't open, so it stays closed.
+		Assert.False(a.minimapa[0].activeSelf);
 		Assert.True(Speed(a) > 0);
 
 		Push("Pause");

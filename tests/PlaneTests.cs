@@ -155,7 +155,7 @@ public class PlaneTests
 		Assert.Equal(new[] { 1, 1 }, new[] { "ammo", "toolbox" }.Select(PlayerPrefs.GetInt));
 
 		// 12 rounds, two hits (8 degrees each), and a minute at full throttle (3.5 a tick, a tick
-		// every 4 s with gas1).
+		// every 4 s with gas1, from gas1's full tank at 120).
 		Input.SetAxis("Vertical", 1f);
 		Burst(a, "FireRight", 12);
 		Input.SetAxis("Vertical", 0f);
@@ -163,14 +163,14 @@ public class PlaneTests
 		EngineLoop.Run(60.5f - Time.time);
 		Assert.Equal("90%", Belt(a.AmmoRightLandscape, 0));
 		Assert.Equal(196f, Needle(a.strelkaZdravi), 2);
-		Assert.Equal(152.5f, Needle(a.strelkaNadrze), 2);
+		Assert.Equal(172.5f, Needle(a.strelkaNadrze), 2);
 		Push("Ammo", "Repair", "Gas");
 		Assert.Equal(new[] { 8, 10, 9 }.Select(i => a.audioKlipy[i]), a.zvuky[1].playedOneShots.TakeLast(3));
 		Assert.Equal(100f, a.rightAmmo);
 		Assert.Equal("100%", Belt(a.AmmoRightLandscape, 0));
 		// A toolbox takes 50 off but not past full health (180); a gallon of gas1 takes 30 off.
 		Assert.Equal(180f, Needle(a.strelkaZdravi), 2);
-		Assert.Equal(122.5f, Needle(a.strelkaNadrze), 2);
+		Assert.Equal(142.5f, Needle(a.strelkaNadrze), 2);
 		Assert.Equal(new[] { "0", "0", "0" }, left.Select(Text));
 		Assert.Equal(new[] { 0, 0, 0 }, new[] { "ammo", "toolbox", "gallon" }.Select(PlayerPrefs.GetInt));
 
