@@ -659,6 +659,7 @@ public class hangar : MonoBehaviour {
 		toasts[0].SetActive(false);
 		toasts[1].SetActive(false);
 		toasts[2].SetActive(false);
+		letadlo[1].SetActive(!letadlaKoupeny[currentIndexLetadla]);
 	}
 
 	/// <summary>
@@ -669,13 +670,14 @@ public class hangar : MonoBehaviour {
 		toasts[0].SetActive(false);
 		toasts[1].SetActive(false);
 		toasts[2].SetActive(false);
+		letadlo[1].SetActive(!letadlaKoupeny[currentIndexLetadla]);
 	}
 
 	public void buyPlaneStart()
 	{
 		 
-		// letadlo[1] is hidden as soon as the dialog opens. The plane switches are what set it
-		// active again for an unowned plane.
+		// letadlo[1] is hidden as soon as the dialog opens. no and ok, like the plane switches, set
+		// it active again for an unowned plane.
 		letadlo[1].SetActive(false);
 		// toasts[2] is shown with both outcomes; the branch below adds either the shortfall dialog
 		// or the confirmation dialog.
@@ -1155,7 +1157,7 @@ public class hangar : MonoBehaviour {
 			same2[31].GetComponent<UILabel>().text = "disponible" ;
 			same2[32].GetComponent<UILabel>().text = "inaccessible" ;
 			same2[33].GetComponent<UILabel>().text = "455.6 km/h";
-			same2[34].GetComponent<UILabel>().text = "disponible e";
+			same2[34].GetComponent<UILabel>().text = "disponible";
 			same2[35].GetComponent<UILabel>().text = "inaccessible";
 			same2[36].GetComponent<UILabel>().text = "disponible";
 			
@@ -1215,7 +1217,7 @@ public class hangar : MonoBehaviour {
 			same[31].GetComponent<UILabel>().text = "verander hoogte:";
 			same[32].GetComponent<UILabel>().text = "bewegen:";
 			same[33].GetComponent<UILabel>().text = "kanon:";
-			same[34].GetComponent<UILabel>().text = "dubbel rakket:";
+			same[34].GetComponent<UILabel>().text = "grote bom:";
 			same[35].GetComponent<UILabel>().text = "dubbel rakket:";
 			
 			same[36].GetComponent<UILabel>().text = "Luchtaanval";
