@@ -286,7 +286,7 @@ public class multiplayer : MonoBehaviour {
             buttonLabels[21].GetComponent<UILabel>().text = "vira a la izquierda";
             buttonLabels[22].GetComponent<UILabel>().text = "vira a la derecha";
             buttonLabels[23].GetComponent<UILabel>().text = "mapa";
-            buttonLabels[24].GetComponent<UILabel>().text = "click PDF /n  manual";
+            buttonLabels[24].GetComponent<UILabel>().text = "click PDF \n  manual";
         }
     }
 }

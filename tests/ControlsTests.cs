@@ -15,7 +15,7 @@ public class ControlsTests
 			("english", "canon", "Click to PDF \n manual"), ("czech", "kanon", "Klikni na PDF \n manual"),
 			("polish", "działo", "Kliknij na PDF \n instrukcji"), ("french", "canon", "Pour avoir le \n manuel en PDF"),
 			("dutch", "kanon", "Klik hier voor de \n handleiding in PDF"), ("german", "Kanone", "Klicken für die PDF \n Anleitung"),
-			("italy", "canon", "Clickasu PDF \n manuale"), ("spain", "canon", "click PDF /n  manual") };
+			("italy", "canon", "Clickasu PDF \n manuale"), ("spain", "canon", "click PDF \n  manual") };
 		foreach (var (language, first, last) in lastLabel)
 		{
 			Clean();
