@@ -95,13 +95,13 @@ public class optins : MonoBehaviour {
 		hudba=GameObject.FindGameObjectWithTag("music").GetComponent<AudioSource>();
 		// PlayerPrefs.GetFloat returns 0 for a missing key, so on first run both music and sound
 		// start muted.
+		// Start time for the one-second guard in setMusic and setSound. Slider changes in the
+		// first second, including the assignments below, play no click.
+		cas=Time.time;
 		AudioListener.volume= PlayerPrefs.GetFloat("sound");
 		hudba.volume=PlayerPrefs.GetFloat("music");
 		sliders[1].GetComponent<UISlider>().value=PlayerPrefs.GetFloat("music");
 		sliders[0].GetComponent<UISlider>().value=PlayerPrefs.GetFloat("sound");
-		// Start time for the one-second guard in setMusic and setSound. Slider changes in the
-		// first second, including the assignments below, play no click.
-		cas=Time.time;
 		// Slider 2 is 0 for landscape and 1 otherwise, so with no stored orientation it shows
 		// portrait.
 		if(PlayerPrefs.GetString("orientation")=="landscape"){
