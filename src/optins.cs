@@ -93,11 +93,11 @@ public class optins : MonoBehaviour {
 		// Looked up by the "music" tag, which replaces the inspector value. A scene object with
 		// that tag and an AudioSource must exist.
 		hudba=GameObject.FindGameObjectWithTag("music").GetComponent<AudioSource>();
-		// PlayerPrefs.GetFloat returns 0 for a missing key, so on first run both music and sound
-		// start muted.
 		// Start time for the one-second guard in setMusic and setSound. Slider changes in the
 		// first second, including the assignments below, play no click.
 		cas=Time.time;
+		// PlayerPrefs.GetFloat returns 0 for a missing key, so on first run both music and sound
+		// start muted.
 		AudioListener.volume= PlayerPrefs.GetFloat("sound");
 		hudba.volume=PlayerPrefs.GetFloat("music");
 		sliders[1].GetComponent<UISlider>().value=PlayerPrefs.GetFloat("music");
