@@ -1,14 +1,7 @@
 using UnityEngine;
 
-// Token: 0x020000E7 RID: 231
 public class stats : MonoBehaviour
 {
-    // Token: 0x06000468 RID: 1128 RVA: 0x00003B70 File Offset: 0x00001D70
-    public stats()
-    {
-    }
-
-    // Token: 0x06000469 RID: 1129 RVA: 0x0001DC54 File Offset: 0x0001BE54
     private void Start()
     {
         // GetFloat returns 0 for a key that was never saved, which mutes all audio.
@@ -24,20 +17,17 @@ public class stats : MonoBehaviour
         this.setLanguage();
     }
 
-    // Token: 0x0600046A RID: 1130 RVA: 0x0001DC98 File Offset: 0x0001BE98
     public void fejd()
     {
         base.audio.PlayOneShot(this.zvuk);
         this.fade.SetActive(true);
     }
 
-    // Token: 0x0600046B RID: 1131 RVA: 0x00003B78 File Offset: 0x00001D78
     public void mainMenu()
     {
         Application.LoadLevel("main menu");
     }
 
-    // Token: 0x0600046C RID: 1132 RVA: 0x0001DCBC File Offset: 0x0001BEBC
     private void checkForCounts()
     {
         // nazvyStatu has 22 keys, which is the 22 used in the "/22" labels and in celkovyProgress.
@@ -232,13 +222,12 @@ public class stats : MonoBehaviour
         this.celkovyProgress = (this.zlatoCount / 22f + this.upgradeCount / 18f + this.letadlaCount / 4f + this.skillCount / 11f + this.odemknutychMap / 22f) / 5f * 100f;
     }
 
-    // Token: 0x0600046D RID: 1133 RVA: 0x0001E434 File Offset: 0x0001C634
     public void setVariables()
     {
         // right needs at least 16 labels. The totals written after "/" must stay equal to the
         // divisors in checkForCounts.
-        this.right[0].text = this.bronzCount.ToString() + string.Empty;
-        this.right[1].text = this.stribroCount.ToString() + string.Empty;
+        this.right[0].text = this.bronzCount.ToString();
+        this.right[1].text = this.stribroCount.ToString();
         this.right[2].text = this.zlatoCount.ToString() + "/22";
         this.right[3].text = this.upgradeCount.ToString() + "/18";
         this.right[4].text = this.letadlaCount + "/4";
@@ -260,7 +249,6 @@ public class stats : MonoBehaviour
         this.right[15].text = (PlayerPrefs.GetInt("fighter") + PlayerPrefs.GetInt("bomber") * 2f + PlayerPrefs.GetInt("tanks") * 3f + PlayerPrefs.GetInt("cars") * 0.5f + PlayerPrefs.GetInt("battleCruiser") * 5f + PlayerPrefs.GetInt("base") * 20f).ToString("F0");
     }
 
-    // Token: 0x0600046E RID: 1134 RVA: 0x0001E68C File Offset: 0x0001C88C
     public void setLanguage()
     {
         // The stored string must match one of these spellings exactly. Any other value, or a
@@ -448,52 +436,36 @@ public class stats : MonoBehaviour
         }
     }
 
-    // Token: 0x040002AA RID: 682
     public AudioClip zvuk;
 
-    // Token: 0x040002AB RID: 683
     public GameObject fade;
 
-    // Token: 0x040002AC RID: 684
     private int fighterCount;
 
-    // Token: 0x040002AD RID: 685
     private int bomberCount;
 
-    // Token: 0x040002AE RID: 686
     private int battleCruiserCount;
 
-    // Token: 0x040002AF RID: 687
     private int baseCount;
 
-    // Token: 0x040002B0 RID: 688
     private int experience;
 
-    // Token: 0x040002B1 RID: 689
     private float bronzCount;
 
-    // Token: 0x040002B2 RID: 690
     private float stribroCount;
 
-    // Token: 0x040002B3 RID: 691
     private float zlatoCount;
 
-    // Token: 0x040002B4 RID: 692
     private float letadlaCount;
 
-    // Token: 0x040002B5 RID: 693
     private float odemknutychMap;
 
-    // Token: 0x040002B6 RID: 694
     private float skillCount;
 
-    // Token: 0x040002B7 RID: 695
     private float upgradeCount;
 
-    // Token: 0x040002B8 RID: 696
     private float celkovyProgress;
 
-    // Token: 0x040002B9 RID: 697
     private string[] nazvyStatu = new string[]
     {
         "cechy",
@@ -520,7 +492,6 @@ public class stats : MonoBehaviour
         "nemecko"
     };
 
-    // Token: 0x040002BA RID: 698
     private bool[] letadla = new bool[]
     {
         true,
@@ -529,9 +500,7 @@ public class stats : MonoBehaviour
         false
     };
 
-    // Token: 0x040002BB RID: 699
     public UILabel[] left;
 
-    // Token: 0x040002BC RID: 700
     public UILabel[] right;
 }
