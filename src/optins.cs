@@ -117,8 +117,8 @@ public class optins : MonoBehaviour {
 		}
 		setLanguage();
 		// Toggle callbacks can fire while the screen starts up. startt stops the language handlers
-		// from saving until ss clears it 0.3 s later.
-		Invoke("ss",0.3f);
+		// from saving until endStartup clears it 0.3 s later.
+		Invoke("endStartup",0.3f);
 	}
 	
 	void Update () {
@@ -128,7 +128,7 @@ public class optins : MonoBehaviour {
 	/// <summary>
 	/// Ends the startup window; from now on the language handlers save.
 	/// </summary>
-	void ss(){
+	void endStartup(){
 		startt=false;	
 	}
 	
