@@ -456,8 +456,7 @@ public class mainMenu : MonoBehaviour {
 		{
 			UpgradeZbrane++;
 		}//achivmenty za nakup letadel
-		bool[] skupinaLetadel= new bool[]{true,false,false,false};
-		skupinaLetadel=PlayerPrefsX.GetBoolArray("letadla");
+		bool[] skupinaLetadel=PlayerPrefsX.GetBoolArray("letadla");
 		float pocetVsechLetadel=0;
 		// pocetVsechLetadel counts only the true entries of the stored "letadla" array.
 		for(int i=0;i<skupinaLetadel.Length;i++)
