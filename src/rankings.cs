@@ -160,12 +160,11 @@ public class rankings : MonoBehaviour {
 			lblExp.text = "Experiencia: "+experience.ToString()+"/"+rankTops[level].ToString();
 		}
 		
-		// The casts to float are needed because integer division would show an empty bar until the
+		// The cast to float is needed because integer division would show an empty bar until the
 		// top is reached. Adding one to the divisor keeps the value below 1 even when experience
 		// equals the top. For example, level 2 with 125 experience gives 125 / 501 ≈ 0.25, and 500
 		// experience gives 500 / 501 ≈ 0.998.
-		float cx = (float)experience / (float)(rankTops[level]+1);
-		progressBar.GetComponent<UIProgressBar>().value = cx;
+		progressBar.GetComponent<UIProgressBar>().value = (float)experience / (rankTops[level]+1);
 		
 		// Rank slot i lights up for every level already reached, so ranks needs at least level
 		// entries and ranksArr covers levels up to 11. Levels 5 and 10 (i == 4 and i == 9) each
