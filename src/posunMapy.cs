@@ -2,7 +2,7 @@ using UnityEngine;
 
 public class posunMapy : MonoBehaviour {
 	
-	Transform chicken;
+	Transform heldMap;
 	
 	int spinSpeed = 60;
 	
@@ -13,24 +13,24 @@ public class posunMapy : MonoBehaviour {
 	
 	// Update is called once per frame
 	void Update () {
-		Ray rayfishing = this.camera.ScreenPointToRay (Input.mousePosition);
+		Ray ray = this.camera.ScreenPointToRay (Input.mousePosition);
 		 // Makes the rigidbody of "Evropa" kinematic while the button is held down.
 		 if (Input.GetMouseButtonDown(0)) {
-		 	RaycastHit hitfishing  ;
-		 if (Physics.Raycast (rayfishing, out hitfishing, Mathf.Infinity))  {
-            if (hitfishing.transform.name=="Evropa") {
-            	chicken=hitfishing.transform;
-            	if (chicken.rigidbody) {
-		 			chicken.rigidbody.isKinematic=true;
+		 	RaycastHit hit  ;
+		 if (Physics.Raycast (ray, out hit, Mathf.Infinity))  {
+            if (hit.transform.name=="Evropa") {
+            	heldMap=hit.transform;
+            	if (heldMap.rigidbody) {
+		 			heldMap.rigidbody.isKinematic=true;
 		 		}
             } 
          }
 		 } else if (Input.GetMouseButtonUp(0)) {
-		 	if (chicken!=null) {
-		 		if (chicken.rigidbody) {
-		 			chicken.rigidbody.isKinematic=false;
+		 	if (heldMap!=null) {
+		 		if (heldMap.rigidbody) {
+		 			heldMap.rigidbody.isKinematic=false;
 		 		}
-		 		chicken=null;
+		 		heldMap=null;
 		 	}
 		 }
 	}
