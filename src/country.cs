@@ -424,20 +424,20 @@ public class country : MonoBehaviour {
 	/// </summary>
 	void setStars(int i) {
 		nations[i].GetComponent<PolygonCollider2D>().enabled=true;
-		int turn = PlayerPrefs.GetInt(nazvyStatu[i]);
-		if(turn == 0)
+		int stav = PlayerPrefs.GetInt(nazvyStatu[i]);
+		if(stav == 0)
 		{
-			locks[i].GetComponent<SpriteRenderer>().sprite = stars[turn];
+			locks[i].GetComponent<SpriteRenderer>().sprite = stars[stav];
 		} else				
-		if(turn == 1)
+		if(stav == 1)
 		{
-			locks[i].GetComponent<SpriteRenderer>().sprite = stars[turn];
+			locks[i].GetComponent<SpriteRenderer>().sprite = stars[stav];
 		} else				
-		if(turn == 2)
+		if(stav == 2)
 		{
-			locks[i].GetComponent<SpriteRenderer>().sprite = stars[turn];
+			locks[i].GetComponent<SpriteRenderer>().sprite = stars[stav];
 		} else				
-		if(turn == 3)
+		if(stav == 3)
 		{
 			locks[i].GetComponent<SpriteRenderer>().sprite = null;
 		}
@@ -536,9 +536,9 @@ public class country : MonoBehaviour {
 		
 		 if(Input.GetMouseButtonDown(0)) {
 		 RaycastHit hit = new RaycastHit();
-		 var dir = Camera.main.ScreenPointToRay(Input.mousePosition);
+		 var ray = Camera.main.ScreenPointToRay(Input.mousePosition);
 		 // The 3D raycast only logs; selection uses the 2D raycast below.
-		 bool gotHit = Physics.Raycast(dir, out hit);
+		 bool gotHit = Physics.Raycast(ray, out hit);
 		 if (gotHit)
 		 {
 		 	print("Hit " + hit.transform.gameObject.name);
