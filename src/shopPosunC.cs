@@ -10,9 +10,9 @@ public class shopPosunC : MonoBehaviour {
     /// <summary>
     /// Overwritten every frame in Update before it is read, so 145 never acts as the limit.
     /// </summary>
-    private float promena = 145;
+    private float horniMez = 145;
 
-    private Transform chicken;
+    private Transform heldList;
     private bool okno;
     private Vector3 offSet;
 
@@ -33,56 +33,56 @@ public class shopPosunC : MonoBehaviour {
             {
                 if (hit.transform.name == "Bottom" && okno == false)
                 {
-                    chicken = hit.transform;
+                    heldList = hit.transform;
 
                     // Keeps the grab point under the cursor so the list does not jump to the mouse
                     // on press.
-                    offSet = chicken.position - ray.origin;
+                    offSet = heldList.position - ray.origin;
 
-                    if (chicken.rigidbody)
+                    if (heldList.rigidbody)
                     {
-                        chicken.rigidbody.isKinematic = true;
+                        heldList.rigidbody.isKinematic = true;
                     }
                 }
             }
         }
-        else if (Input.GetMouseButtonUp(0) && chicken != null)
+        else if (Input.GetMouseButtonUp(0) && heldList != null)
         {
-            if (chicken.rigidbody)
+            if (heldList.rigidbody)
             {
-                chicken.rigidbody.isKinematic = false;
+                heldList.rigidbody.isKinematic = false;
             }
-            chicken = null;
+            heldList = null;
         }
         // The upper limit depends on index: 190 when index is 3, otherwise 170.
         if (index == 3) {
-            promena = 190;
+            horniMez = 190;
         } else {
-            promena = 170;
+            horniMez = 170;
         }
 
-        if (chicken)
+        if (heldList)
         {
-            // Moves only inside [-380, promena]. Past either edge it snaps one unit back inside,
+            // Moves only inside [-380, horniMez]. Past either edge it snaps one unit back inside,
             // e.g. y 195 with limit 190 becomes 189, so the next frame can move it again.
-            if (chicken.transform.localPosition.y <= promena) {
-                    if (chicken.transform.localPosition.y >= -380)
+            if (heldList.transform.localPosition.y <= horniMez) {
+                    if (heldList.transform.localPosition.y >= -380)
                     {
-                        chicken.position = new Vector3(chicken.position.x, ray.origin.y + offSet.y, ray.origin.z + offSet.z);
+                        heldList.position = new Vector3(heldList.position.x, ray.origin.y + offSet.y, ray.origin.z + offSet.z);
                     }
             }
-            if (chicken.transform.localPosition.y > promena)
+            if (heldList.transform.localPosition.y > horniMez)
             {
-                if (chicken.transform.localPosition.y > -357)
+                if (heldList.transform.localPosition.y > -357)
                 {
-                    chicken.transform.localPosition = new Vector3(chicken.transform.localPosition.x, promena - 1, chicken.transform.localPosition.z);
+                    heldList.transform.localPosition = new Vector3(heldList.transform.localPosition.x, horniMez - 1, heldList.transform.localPosition.z);
                 }
             }
-            if (chicken.transform.localPosition.y < promena)
+            if (heldList.transform.localPosition.y < horniMez)
             {
-                if (chicken.transform.localPosition.y < -380)
+                if (heldList.transform.localPosition.y < -380)
                 {
-                    chicken.transform.localPosition = new Vector3(chicken.transform.localPosition.x, -379, chicken.transform.localPosition.z);
+                    heldList.transform.localPosition = new Vector3(heldList.transform.localPosition.x, -379, heldList.transform.localPosition.z);
                 }
             }
         }
