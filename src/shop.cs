@@ -1191,7 +1191,6 @@ public class shop : MonoBehaviour
         if (buyingItemInproress == "endurance1")
         {
             PlayerPrefs.SetInt("endurance1", 1);
-            money = money;
 
             //gui stuff
             moneySprites[0].GetComponent<UISprite>().spriteName = "koupeno-vylepseno razitko";
@@ -1226,7 +1225,6 @@ public class shop : MonoBehaviour
         else if (buyingItemInproress == "gas1")
         {
             PlayerPrefs.SetInt("gas1", 1);
-            money = money;
 
             //gui stuff
             moneySprites[3].GetComponent<UISprite>().spriteName = "koupeno-vylepseno razitko";
@@ -1257,7 +1255,6 @@ public class shop : MonoBehaviour
         else if (buyingItemInproress == "munition1")
         {
             PlayerPrefs.SetInt("munition1", 1);
-            money = money;
 
             //gui stuff
             moneySprites[6].GetComponent<UISprite>().spriteName = "koupeno-vylepseno razitko";
@@ -1289,7 +1286,6 @@ public class shop : MonoBehaviour
         else if (buyingItemInproress == "machineguns1")
         {
             PlayerPrefs.SetInt("machineguns1", 1);
-            money = money;
 
             //gui stuff
             moneySprites[9].GetComponent<UISprite>().spriteName = "koupeno-vylepseno razitko";
