@@ -1722,13 +1722,12 @@ public class shop : MonoBehaviour
             toastJeden.SetActive(true);
         }
 
-        bool[] bolArr = new bool[] { true, false, false, false };
-        // The literal default is replaced by the stored array straight away. Indices 1, 2 and 3
-        // are read below, so the array must hold at least four entries or the indexing throws.
-        bolArr = PlayerPrefsX.GetBoolArray("letadla");
+        // Indices 1, 2 and 3 are read below, so the stored array must hold at least four entries or
+        // the indexing throws.
+        bool[] letadlaKoupeny = PlayerPrefsX.GetBoolArray("letadla");
 
         // Owning plane 1 sets dvojka, which unlocks tab2.
-        if (bolArr[1] == true)
+        if (letadlaKoupeny[1] == true)
         {
             dvojka = true;
             zamky[0].SetActive(false);
@@ -1740,7 +1739,7 @@ public class shop : MonoBehaviour
         }
 
         // Owning plane 2 or plane 3 sets trojka, which unlocks tab3.
-        if (bolArr[2] == true || bolArr[3] == true)
+        if (letadlaKoupeny[2] == true || letadlaKoupeny[3] == true)
         {
             zamky[1].SetActive(false);
             trojka = true;
