@@ -10,11 +10,11 @@ using UnityEngine;
 public class aero : MonoBehaviour
 {
 	private float cas = 0f;
-	private float cas4 = 0f;
-	private float cas5 = 0f;
-	private float cas6 = 0f;
-	private float cas7a = 0f;
-	private float cas7b = 0f;
+	private float casPaliva = 0f;
+	private float casZasahu = 0f;
+	private float casVlny = 0f;
+	private float casStrelbyLeft = 0f;
+	private float casStrelbyRight = 0f;
 	private float casRakeraFired = 0f;
 	private float chladicTime = 0f;
 	private float chladicTime2 = 0f;
@@ -943,15 +943,15 @@ public class aero : MonoBehaviour
 		}
 		
 		// strileni
-		if(shootLeft == true && (Time.time - cas7a) > cadenceTime)
+		if(shootLeft == true && (Time.time - casStrelbyLeft) > cadenceTime)
 		{
 			leftB();
-			cas7a = Time.time + Time.deltaTime;
+			casStrelbyLeft = Time.time + Time.deltaTime;
 		}
-		if(shootRight == true && (Time.time - cas7b) > cadenceTime)
+		if(shootRight == true && (Time.time - casStrelbyRight) > cadenceTime)
 		{
 			rightB();
-			cas7b = Time.time + Time.deltaTime;
+			casStrelbyRight = Time.time + Time.deltaTime;
 			// An empty right gun stops firing at once.
 			if(noAmmoRight == true)
 			{
@@ -1019,7 +1019,7 @@ public class aero : MonoBehaviour
 		}
 		
 		// limit paliva
-		if((Time.time - cas4) >= gasComsumtion && pristavaniBool == false && pristano == false && jedem == false)
+		if((Time.time - casPaliva) >= gasComsumtion && pristavaniBool == false && pristano == false && jedem == false)
 		{
 			palivoZmena = palivoZmena + palivoZmenaDelta;
 			// Running dry sets the landing flag. This freezes steering, skills and further fuel
@@ -1065,12 +1065,12 @@ public class aero : MonoBehaviour
 			{
 				strelkaNadrze[1].transform.localRotation = Quaternion.Euler(0, 0, palivoZmena);
 			}
-			cas4 = Time.time + Time.deltaTime;
+			casPaliva = Time.time + Time.deltaTime;
 		}
 		
 		// A hit is applied at most once every 1.5 s. EnemyHitPlayer is set elsewhere and only
 		// cleared here, so several hits inside that window count as one.
-		if((Time.time - cas5) >= 1.5f && EnemyHitPlayer == true)
+		if((Time.time - casZasahu) >= 1.5f && EnemyHitPlayer == true)
 		{
 			spriteZasahu.SetActive(true);
 			// Cancelling first keeps the hit overlay up for 2 s after the latest hit rather than
@@ -1122,7 +1122,7 @@ public class aero : MonoBehaviour
 					kourHrace[2].SetActive(false);
 				}
 				strelkaZdravi[0].transform.localRotation = Quaternion.Euler(0, 0, zdraviZmena);
-				cas5 = Time.time + Time.deltaTime;
+				casZasahu = Time.time + Time.deltaTime;
 				EnemyHitPlayer = false;
 			}
 			else
@@ -1161,7 +1161,7 @@ public class aero : MonoBehaviour
 					kourHrace[2].SetActive(false);
 				}
 				strelkaZdravi[1].transform.localRotation = Quaternion.Euler(0, 0, zdraviZmena);
-				cas5 = Time.time + Time.deltaTime;
+				casZasahu = Time.time + Time.deltaTime;
 				EnemyHitPlayer = false;
 			}
 		}
@@ -1434,8 +1434,8 @@ public class aero : MonoBehaviour
 			spitFireRotace.transform.Translate(Vector3.up * Time.deltaTime * speed * stop);
 		}
 		
-		// cas6 stays 0 in this class, so wave clears 15 s after the level starts.
-		if((Time.time - cas6) > 15f && wave == true)
+		// casVlny stays 0 in this class, so wave clears 15 s after the level starts.
+		if((Time.time - casVlny) > 15f && wave == true)
 		{
 			wave = false;
 		}
