@@ -1562,14 +1562,14 @@ public class aero : MonoBehaviour
 			{
 				if(i == 1)
 				{
-					var answer = (GameObject) Instantiate(bullet, leftFire[i].transform.position, Quaternion.identity);
-					answer.transform.parent = letadlo.transform;
-					answer.transform.localScale = new Vector3(1f, 1f, 1f);
-					answer.transform.rotation = spitFireRotace.transform.rotation;
-					answer.gameObject.name = "bulletPlayer";
+					var strela = (GameObject) Instantiate(bullet, leftFire[i].transform.position, Quaternion.identity);
+					strela.transform.parent = letadlo.transform;
+					strela.transform.localScale = new Vector3(1f, 1f, 1f);
+					strela.transform.rotation = spitFireRotace.transform.rotation;
+					strela.gameObject.name = "bulletPlayer";
 					
-					answer.gameObject.layer = 12;
-					Destroy(answer, 1.5f);
+					strela.gameObject.layer = 12;
+					Destroy(strela, 1.5f);
 				}
 			}
 			// Heat is the X scale of the heat bars. Each shot adds parametrChladic. The shot that
@@ -1796,14 +1796,14 @@ public class aero : MonoBehaviour
 			{
 				if(i == 1)
 				{
-					var answer = (GameObject) Instantiate(bullet, rightFire[i].transform.position, Quaternion.identity);
-					answer.transform.parent = letadlo.transform;
-					answer.transform.localScale = new Vector3(1f, 1f, 1f);
-					answer.transform.rotation = spitFireRotace.transform.rotation;
-					answer.gameObject.name = "bulletPlayer";
+					var strela = (GameObject) Instantiate(bullet, rightFire[i].transform.position, Quaternion.identity);
+					strela.transform.parent = letadlo.transform;
+					strela.transform.localScale = new Vector3(1f, 1f, 1f);
+					strela.transform.rotation = spitFireRotace.transform.rotation;
+					strela.gameObject.name = "bulletPlayer";
 					
-					answer.gameObject.layer = 12;
-					Destroy(answer, 1.5f);
+					strela.gameObject.layer = 12;
+					Destroy(strela, 1.5f);
 				}
 				
 				
@@ -2238,16 +2238,16 @@ public class aero : MonoBehaviour
 		// under levelObjects. Craters stay; explosions are removed after 2 s.
 		for (int i = 0; i < 5; i++)
 		{
-			var answer2 = (GameObject) Instantiate(krater, massBombs[i].transform.position, Quaternion.identity);
-			answer2.transform.parent = levelObjects.transform;
-			Vector3 pozice = new Vector3(answer2.transform.localPosition.x + UnityEngine.Random.Range(-1f,1f),answer2.transform.localPosition.y + UnityEngine.Random.Range(-1f,1f), -3.9f);
-			answer2.transform.localPosition = pozice;
+			var novyKrater = (GameObject) Instantiate(krater, massBombs[i].transform.position, Quaternion.identity);
+			novyKrater.transform.parent = levelObjects.transform;
+			Vector3 pozice = new Vector3(novyKrater.transform.localPosition.x + UnityEngine.Random.Range(-1f,1f),novyKrater.transform.localPosition.y + UnityEngine.Random.Range(-1f,1f), -3.9f);
+			novyKrater.transform.localPosition = pozice;
 			
-			var answer = (GameObject) Instantiate(exploze[UnityEngine.Random.Range(0, exploze.Length)], pozice, Quaternion.identity);
-			answer.transform.parent = levelObjects.transform;
-			answer.transform.localPosition = new Vector3(answer2.transform.localPosition.x, answer2.transform.localPosition.y, -3.9f);
-			answer.transform.localScale = new Vector3(0.5f, 0.5f, 0.5f);
-			Destroy(answer, 2f);
+			var vybuch = (GameObject) Instantiate(exploze[UnityEngine.Random.Range(0, exploze.Length)], pozice, Quaternion.identity);
+			vybuch.transform.parent = levelObjects.transform;
+			vybuch.transform.localPosition = new Vector3(novyKrater.transform.localPosition.x, novyKrater.transform.localPosition.y, -3.9f);
+			vybuch.transform.localScale = new Vector3(0.5f, 0.5f, 0.5f);
+			Destroy(vybuch, 2f);
 		}
 		
 		massBombs[0].SetActive(false);
@@ -2348,14 +2348,14 @@ public class aero : MonoBehaviour
 	{
 		throwBomb[1].gameObject.GetComponent<Animator>().Play("default");
 		throwBomb[1].gameObject.name = "bomba";
-		var answer = (GameObject) Instantiate(krater, throwBomb[1].transform.position, Quaternion.identity);
-		var answer2 = (GameObject) Instantiate(exploze[UnityEngine.Random.Range(0, exploze.Length)], throwBomb[1].transform.position, Quaternion.identity);
-		answer2.transform.localScale = new Vector3(0.5f, 0.5f, 0.5f);
-		Destroy(answer2, 2f);
-		answer2.transform.parent = levelObjects.transform;
-		answer2.transform.localPosition = new Vector3(answer2.transform.localPosition.x, answer2.transform.localPosition.y, -3.9f);
-		answer.transform.parent = levelObjects.transform;
-		answer.transform.localPosition = new Vector3(answer.transform.localPosition.x, answer.transform.localPosition.y, -3.9f);
+		var novyKrater = (GameObject) Instantiate(krater, throwBomb[1].transform.position, Quaternion.identity);
+		var vybuch = (GameObject) Instantiate(exploze[UnityEngine.Random.Range(0, exploze.Length)], throwBomb[1].transform.position, Quaternion.identity);
+		vybuch.transform.localScale = new Vector3(0.5f, 0.5f, 0.5f);
+		Destroy(vybuch, 2f);
+		vybuch.transform.parent = levelObjects.transform;
+		vybuch.transform.localPosition = new Vector3(vybuch.transform.localPosition.x, vybuch.transform.localPosition.y, -3.9f);
+		novyKrater.transform.parent = levelObjects.transform;
+		novyKrater.transform.localPosition = new Vector3(novyKrater.transform.localPosition.x, novyKrater.transform.localPosition.y, -3.9f);
 	}
 	
 	public void reArmed()
@@ -3127,11 +3127,11 @@ public class aero : MonoBehaviour
 		if(shootCanonEnabled == true && pristano == false  && pristavaniBool == false && vzlitavani == false)
 		{
 			audio.PlayOneShot(audioKlipy[4]);
-			var answer = (GameObject) Instantiate(canon[1], canon[0].transform.position, Quaternion.identity);
-			answer.transform.parent = letadlo.transform;
-			answer.transform.rotation = spitFireRotace.transform.rotation;
-			answer.gameObject.name = "bulletPlayer";
-			Destroy(answer, 1f);
+			var strela = (GameObject) Instantiate(canon[1], canon[0].transform.position, Quaternion.identity);
+			strela.transform.parent = letadlo.transform;
+			strela.transform.rotation = spitFireRotace.transform.rotation;
+			strela.gameObject.name = "bulletPlayer";
+			Destroy(strela, 1f);
 			canonBulletsCount = canonBulletsCount - 1;
 			// At 0 rounds the cannon stays off until enableCanonFucntion.
 			if(canonBulletsCount <= 0)
