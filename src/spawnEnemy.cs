@@ -1,4 +1,3 @@
-using System;
 using UnityEngine;
 
 public class spawnEnemy : MonoBehaviour
@@ -21,7 +20,7 @@ public class spawnEnemy : MonoBehaviour
         {
             for (int i = 0; i < 1; i++)
             {
-                UnityEngine.Object.Instantiate(this.letadlo, this.spawnPoints[i].transform.position, Quaternion.identity);
+                Instantiate(this.letadlo, this.spawnPoints[i].transform.position, Quaternion.identity);
             }
         }
 
@@ -29,7 +28,7 @@ public class spawnEnemy : MonoBehaviour
         {
             for (int j = 0; j < 2; j++)
             {
-                UnityEngine.Object.Instantiate(this.letadlo, this.spawnPoints[j].transform.position, Quaternion.identity);
+                Instantiate(this.letadlo, this.spawnPoints[j].transform.position, Quaternion.identity);
             }
         }
 
@@ -37,7 +36,7 @@ public class spawnEnemy : MonoBehaviour
         {
             for (int k = 0; k < 3; k++)
             {
-                UnityEngine.Object.Instantiate(this.letadlo, this.spawnPoints[k].transform.position, Quaternion.identity);
+                Instantiate(this.letadlo, this.spawnPoints[k].transform.position, Quaternion.identity);
             }
         }
     }
