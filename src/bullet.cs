@@ -3,14 +3,14 @@ using UnityEngine;
 public class bullet : MonoBehaviour {
 
 
-	int param;
+	int rychlost;
 	// Use this for initialization
 	void Start () {
 		// Objects tagged canonStrela move 6 units per second along local Y; all others move 1.
 		if(this.gameObject.tag == "canonStrela")
-			param = 6;
+			rychlost = 6;
 		else
-			param = 1;
+			rychlost = 1;
 		
 		this.gameObject.layer = 12;
 		Invoke("zmenLayer", 0.01f);
@@ -23,7 +23,7 @@ public class bullet : MonoBehaviour {
 	// Update is called once per frame
 	void Update () {
 		// bullet movement
-		this.transform.Translate(new Vector3(0, param, 0) * Time.deltaTime);
+		this.transform.Translate(new Vector3(0, rychlost, 0) * Time.deltaTime);
 	}
 	
 	 void OnTriggerEnter (Collider coll)

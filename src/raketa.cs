@@ -6,9 +6,9 @@ using UnityEngine;
 /// </summary>
 public class raketa : MonoBehaviour {
 
-	int param = 6;
+	int rychlost = 6;
 
 	void Update () {
-		this.transform.Translate(new Vector3(0, param, 0) * Time.deltaTime);
+		this.transform.Translate(new Vector3(0, rychlost, 0) * Time.deltaTime);
 	}
 }
