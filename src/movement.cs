@@ -22,9 +22,9 @@ public class movement : MonoBehaviour {
 		Destroy (this.gameObject);
 		// The integer Range excludes its upper bound, so only bum[0] and bum[1] are ever used, and
 		// the array needs at least two entries.
-		GameObject pried = (GameObject)Instantiate(bum[Random.Range(0,2)],transform.position,Quaternion.identity);
-		pried.transform.localScale = new Vector3(0.1f,0.1f,0.1f);
-		Destroy (pried, 2);
+		GameObject vybuch = (GameObject)Instantiate(bum[Random.Range(0,2)],transform.position,Quaternion.identity);
+		vybuch.transform.localScale = new Vector3(0.1f,0.1f,0.1f);
+		Destroy (vybuch, 2);
 		
 	}
 }
