@@ -13,9 +13,7 @@ public class aero3 : MonoBehaviour {
 	void Update () {
 
         // Copies abcd's local rotation every frame so this object turns with it.
-        Vector3 rot = abcd.gameObject.transform.localEulerAngles;
-
-        transform.localEulerAngles = rot;
+        transform.localEulerAngles = abcd.gameObject.transform.localEulerAngles;
 
 	}
 }
