@@ -1,14 +1,7 @@
 using UnityEngine;
 
-// Token: 0x020000EA RID: 234
 public class toverna : MonoBehaviour
 {
-    // Token: 0x06000472 RID: 1138 RVA: 0x00003B70 File Offset: 0x00001D70
-    public toverna()
-    {
-    }
-
-    // Token: 0x06000473 RID: 1139 RVA: 0x0001EE98 File Offset: 0x0001D098
     private void Start()
     {
         // Needs an object tagged "levelObjects" carrying missionSuccess, and a mesto component on
@@ -18,7 +11,6 @@ public class toverna : MonoBehaviour
         this.prislusnost = base.GetComponent<mesto>().prislusnost;
     }
 
-    // Token: 0x06000474 RID: 1140 RVA: 0x0001EED0 File Offset: 0x0001D0D0
     public void odpocet()
     {
         // Each call counts one factory building. The side flips only when the count exactly equals
@@ -80,30 +72,21 @@ public class toverna : MonoBehaviour
         }
     }
 
-    // Token: 0x040002CB RID: 715
     public GameObject[] objektyTovarny;
 
-    // Token: 0x040002CC RID: 716
     public GameObject[] konvoje;
 
-    // Token: 0x040002CD RID: 717
     private int counter;
 
-    // Token: 0x040002CE RID: 718
     private int budovy;
 
-    // Token: 0x040002CF RID: 719
     private mesto.prislusnosti prislusnost;
 
-    // Token: 0x040002D0 RID: 720
     public GameObject flag;
 
-    // Token: 0x040002D1 RID: 721
     public GameObject[] mapIkona;
 
-    // Token: 0x040002D2 RID: 722
     public AudioClip audioKlip;
 
-    // Token: 0x040002D3 RID: 723
     private missionSuccess successMisison;
 }

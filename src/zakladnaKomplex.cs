@@ -1,25 +1,15 @@
 using System;
 using UnityEngine;
 
-// Token: 0x020000F0 RID: 240
 public class zakladnaKomplex : MonoBehaviour
 {
-    // Token: 0x02000138 RID: 312
     public enum prislusnosti
     {
-        // Token: 0x04000328 RID: 808
         enemy,
 
-        // Token: 0x04000329 RID: 809
         ally
     }
 
-    // Token: 0x0600048A RID: 1162 RVA: 0x00003B70 File Offset: 0x00001D70
-    public zakladnaKomplex()
-    {
-    }
-
-    // Token: 0x0600048B RID: 1163 RVA: 0x00020A10 File Offset: 0x0001EC10
     private void Start()
     {
         // Needs objects tagged "levelObjects", "itemsFile" and "cameraPivot". The first must carry
@@ -81,7 +71,6 @@ public class zakladnaKomplex : MonoBehaviour
         }
     }
 
-    // Token: 0x0600048C RID: 1164 RVA: 0x00020BE0 File Offset: 0x0001EDE0
     public void changeCounter()
     {
         // counter starts at 29 and drops once per call. The updated flag makes everything below
@@ -116,7 +105,6 @@ public class zakladnaKomplex : MonoBehaviour
         }
     }
 
-    // Token: 0x0600048D RID: 1165 RVA: 0x00020D3C File Offset: 0x0001EF3C
     private void changeSprites()
     {
         // The switch toggles the side. Enemy to ally lowers the mission count unless dobrovolny is
@@ -180,7 +168,6 @@ public class zakladnaKomplex : MonoBehaviour
         }
     }
 
-    // Token: 0x0600048E RID: 1166 RVA: 0x00020F34 File Offset: 0x0001F134
     public void stopNiceni(int cislo)
     {
         // Each call releases one attacking column. A cislo of 0 or less drops them all, and the
@@ -205,7 +192,6 @@ public class zakladnaKomplex : MonoBehaviour
         }
     }
 
-    // Token: 0x0600048F RID: 1167 RVA: 0x00020FA4 File Offset: 0x0001F1A4
     public void startNiceni()
     {
         // Cancelling first keeps a single repeating schedule: the first tick runs now, then one
@@ -215,7 +201,6 @@ public class zakladnaKomplex : MonoBehaviour
         print("strileni zacalo znova");
     }
 
-    // Token: 0x06000490 RID: 1168 RVA: 0x00020FD0 File Offset: 0x0001F1D0
     private void OnTriggerEnter(Collider coll)
     {
         // Only a "panzer" tagged "vehicle" reaching an ally-held base starts ticks. Its parent
@@ -231,7 +216,6 @@ public class zakladnaKomplex : MonoBehaviour
         }
     }
 
-    // Token: 0x06000491 RID: 1169 RVA: 0x000210BC File Offset: 0x0001F2BC
     private void obsahPodminky()
     {
         // Buildings fall in array order, one per band. pole has 15 slots, so domecky needs at
@@ -242,7 +226,6 @@ public class zakladnaKomplex : MonoBehaviour
         base.audio.PlayOneShot(this.audioKlipy[0]);
     }
 
-    // Token: 0x06000492 RID: 1170 RVA: 0x00021118 File Offset: 0x0001F318
     public void znicBudovu()
     {
         // A stored "missionresult" of 1 halts all further destruction.
@@ -364,7 +347,6 @@ public class zakladnaKomplex : MonoBehaviour
         }
     }
 
-    // Token: 0x06000493 RID: 1171 RVA: 0x000214E4 File Offset: 0x0001F6E4
     public void zmenLabel()
     {
         // A value of 1 jumps straight to 0, so the label never shows 1%.
@@ -417,72 +399,49 @@ public class zakladnaKomplex : MonoBehaviour
         this.textovka.text = num.ToString("F0") + "%";
     }
 
-    // Token: 0x0400030E RID: 782
     private bool updated;
 
-    // Token: 0x0400030F RID: 783
     private GameObject aero;
 
-    // Token: 0x04000310 RID: 784
     public GameObject flag;
 
-    // Token: 0x04000311 RID: 785
     private int counter = 29;
 
-    // Token: 0x04000312 RID: 786
     private GameObject itemsFile;
 
-    // Token: 0x04000313 RID: 787
     public GameObject item;
 
-    // Token: 0x04000314 RID: 788
     public GameObject[] domecky;
 
-    // Token: 0x04000315 RID: 789
     public GameObject pristavani;
 
-    // Token: 0x04000316 RID: 790
     public zakladnaKomplex.prislusnosti prislusnost;
 
-    // Token: 0x04000317 RID: 791
     private bool makeItem = true;
 
-    // Token: 0x04000318 RID: 792
     private float zivoty = 100f;
 
-    // Token: 0x04000319 RID: 793
     private bool[] pole = new bool[15];
 
-    // Token: 0x0400031A RID: 794
     private int cislo = 1;
 
-    // Token: 0x0400031B RID: 795
     public GameObject[] klice;
 
-    // Token: 0x0400031C RID: 796
     private int obtiznost;
 
-    // Token: 0x0400031D RID: 797
     public TextMesh textovka;
 
-    // Token: 0x0400031E RID: 798
     private int zivoty2;
 
-    // Token: 0x0400031F RID: 799
     public GameObject[] mapIkona;
 
-    // Token: 0x04000320 RID: 800
     public AudioClip[] audioKlipy;
 
-    // Token: 0x04000321 RID: 801
     private int counterKolon;
 
-    // Token: 0x04000322 RID: 802
     private missionSuccess successMisison;
 
-    // Token: 0x04000323 RID: 803
     public GameObject sipka;
 
-    // Token: 0x04000324 RID: 804
     public bool dobrovolny;
 }
