@@ -21,14 +21,14 @@ public class toverna : MonoBehaviour
         {
             // Only the enemy-to-ally flip lowers the mission count and raises the CapturePerLevel
             // stat.
-            if (this.prislusnost == global::mesto.prislusnosti.enemy)
+            if (this.prislusnost == mesto.prislusnosti.enemy)
             {
                 for (int i = 0; i < this.konvoje.Length; i++)
                 {
                     this.konvoje[i].GetComponent<colony>().vypniSpawnAut = true;
                 }
 
-                this.prislusnost = global::mesto.prislusnosti.ally;
+                this.prislusnost = mesto.prislusnosti.ally;
                 this.successMisison.lessTheCount();
                 int num = PlayerPrefs.GetInt("CapturePerLevel");
                 num++;
@@ -52,7 +52,7 @@ public class toverna : MonoBehaviour
             {
                 // The ally-to-enemy path changes visuals and stops convoy spawning, but leaves
                 // mission count and stats alone.
-                this.prislusnost = global::mesto.prislusnosti.enemy;
+                this.prislusnost = mesto.prislusnosti.enemy;
                 if (this.mapIkona[0] != null)
                 {
                     this.mapIkona[0].GetComponent<KGFMapIcon>().SetVisibility(true);

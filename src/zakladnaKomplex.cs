@@ -21,7 +21,7 @@ public class zakladnaKomplex : MonoBehaviour
         this.textovka.text = "100%";
         // The starting side comes from the inspector. An object named "pristav" keeps its
         // pristavani state untouched, so pristavani must be assigned on every other base.
-        if (this.prislusnost == global::zakladnaKomplex.prislusnosti.enemy)
+        if (this.prislusnost == prislusnosti.enemy)
         {
             if (this.sipka != null)
             {
@@ -109,7 +109,7 @@ public class zakladnaKomplex : MonoBehaviour
     {
         // The switch toggles the side. Enemy to ally lowers the mission count unless dobrovolny is
         // set.
-        if (this.prislusnost == global::zakladnaKomplex.prislusnosti.enemy)
+        if (this.prislusnost == prislusnosti.enemy)
         {
             if (this.mapIkona[0] != null)
             {
@@ -123,7 +123,7 @@ public class zakladnaKomplex : MonoBehaviour
             }
 
             this.pristavani.SetActive(true);
-            this.prislusnost = global::zakladnaKomplex.prislusnosti.ally;
+            this.prislusnost = prislusnosti.ally;
             if (this.sipka != null)
             {
                 this.sipka.SetActive(true);
@@ -152,7 +152,7 @@ public class zakladnaKomplex : MonoBehaviour
             }
 
             this.pristavani.SetActive(false);
-            this.prislusnost = global::zakladnaKomplex.prislusnosti.enemy;
+            this.prislusnost = prislusnosti.enemy;
             this.flag.GetComponent<Animator>().Play("vlajkaNepritel");
         }
 
@@ -205,7 +205,7 @@ public class zakladnaKomplex : MonoBehaviour
     {
         // Only a "panzer" tagged "vehicle" reaching an ally-held base starts ticks. Its parent
         // must carry colony.
-        if (coll.tag == "vehicle" && coll.name == "panzer" && this.prislusnost == global::zakladnaKomplex.prislusnosti.ally)
+        if (coll.tag == "vehicle" && coll.name == "panzer" && this.prislusnost == prislusnosti.ally)
         {
             base.CancelInvoke("znicBudovu");
             base.InvokeRepeating("znicBudovu", 0f, 5f);
@@ -235,7 +235,7 @@ public class zakladnaKomplex : MonoBehaviour
         }
         
         // Ticks do nothing while the base is enemy-held: only an ally-held base can fall.
-        if (this.prislusnost == global::zakladnaKomplex.prislusnosti.enemy)
+        if (this.prislusnost == prislusnosti.enemy)
         {
             return;
         }
