@@ -79,13 +79,13 @@ public class pristavKomplex : MonoBehaviour {
 			aeroo.updateProgressBar(50);
 			
 			if(makeItem){
-				int abc=PlayerPrefs.GetInt("CapturePerLevel");
-				abc++;
-				PlayerPrefs.SetInt("CapturePerLevel",abc);
+				int zabrano=PlayerPrefs.GetInt("CapturePerLevel");
+				zabrano++;
+				PlayerPrefs.SetInt("CapturePerLevel",zabrano);
 				
-				GameObject tt= (GameObject)Instantiate(item,transform.position,Quaternion.identity);
-				tt.transform.parent=itemsFile.transform;
-				tt.transform.position=new Vector3(transform.position.x,transform.position.y,1.6f);
+				GameObject novyItem= (GameObject)Instantiate(item,transform.position,Quaternion.identity);
+				novyItem.transform.parent=itemsFile.transform;
+				novyItem.transform.position=new Vector3(transform.position.x,transform.position.y,1.6f);
 				makeItem=false;
 				
 				// The side switch happens 30 seconds after capture, not at once.
@@ -97,8 +97,8 @@ public class pristavKomplex : MonoBehaviour {
 				audio.PlayOneShot(audioKlipy[1]);
 			}
 			
-			int s=PlayerPrefs.GetInt("CoinsPerLevel");
-			PlayerPrefs.SetInt("CoinsPerLevel",s+15);
+			int mince=PlayerPrefs.GetInt("CoinsPerLevel");
+			PlayerPrefs.SetInt("CoinsPerLevel",mince+15);
 			
 			updated=true;
 			

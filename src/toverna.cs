@@ -30,9 +30,9 @@ public class toverna : MonoBehaviour
 
                 this.prislusnost = mesto.prislusnosti.ally;
                 this.successMisison.lessTheCount();
-                int num = PlayerPrefs.GetInt("CapturePerLevel");
-                num++;
-                PlayerPrefs.SetInt("CapturePerLevel", num);
+                int zabrano = PlayerPrefs.GetInt("CapturePerLevel");
+                zabrano++;
+                PlayerPrefs.SetInt("CapturePerLevel", zabrano);
                 base.audio.PlayOneShot(this.audioKlip);
                 // Only the first icon is null-checked, so when it is set the second must be set
                 // too.

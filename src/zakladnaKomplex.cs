@@ -1,4 +1,3 @@
-using System;
 using UnityEngine;
 
 public class zakladnaKomplex : MonoBehaviour
@@ -81,14 +80,14 @@ public class zakladnaKomplex : MonoBehaviour
             this.aero.GetComponent<aero>().updateProgressBar(50);
             if (this.makeItem)
             {
-                int num = PlayerPrefs.GetInt("CapturePerLevel");
-                num++;
-                PlayerPrefs.SetInt("CapturePerLevel", num);
+                int zabrano = PlayerPrefs.GetInt("CapturePerLevel");
+                zabrano++;
+                PlayerPrefs.SetInt("CapturePerLevel", zabrano);
                 // The item is parented to itemsFile, then its z is forced to 1.6, whatever the
                 // base's own z is.
-                GameObject gameObject = (GameObject)UnityEngine.Object.Instantiate(this.item, base.transform.position, Quaternion.identity);
-                gameObject.transform.parent = this.itemsFile.transform;
-                gameObject.transform.position = new Vector3(base.transform.position.x, base.transform.position.y, 1.6f);
+                GameObject novyItem = (GameObject)Instantiate(this.item, base.transform.position, Quaternion.identity);
+                novyItem.transform.parent = this.itemsFile.transform;
+                novyItem.transform.position = new Vector3(base.transform.position.x, base.transform.position.y, 1.6f);
                 this.makeItem = false;
                 // Invoke by name: renaming changeSprites silently stops the side switch, which
                 // follows 30 seconds later.
@@ -99,8 +98,8 @@ public class zakladnaKomplex : MonoBehaviour
             }
             
             // 15 coins are added once, when the capture completes.
-            int num2 = PlayerPrefs.GetInt("CoinsPerLevel");
-            PlayerPrefs.SetInt("CoinsPerLevel", num2 + 15);
+            int mince = PlayerPrefs.GetInt("CoinsPerLevel");
+            PlayerPrefs.SetInt("CoinsPerLevel", mince + 15);
             this.updated = true;
         }
     }
@@ -356,10 +355,10 @@ public class zakladnaKomplex : MonoBehaviour
             this.zivoty = 0f;
         }
 
-        float num = this.zivoty;
-        if (num < 0f)
+        float procenta = this.zivoty;
+        if (procenta < 0f)
         {
-            num = 0f;
+            procenta = 0f;
         }
 
         // The failure check runs on the new value, so it can fire one tick before that band's
@@ -396,7 +395,7 @@ public class zakladnaKomplex : MonoBehaviour
         }
 
         // The clamped copy keeps the label from showing a negative percentage.
-        this.textovka.text = num.ToString("F0") + "%";
+        this.textovka.text = procenta.ToString("F0") + "%";
     }
 
     private bool updated;
