@@ -31,11 +31,11 @@ public class pristavKomplex : MonoBehaviour {
 	public GameObject[] mapIkona;
 	public AudioClip[] audioKlipy;
 	public GameObject[] objekty;
-	private int zivoty2;
+	private int dalsiBudova;
 	private bool makeItem=true;
 	private int counterKolon;
 	private missionSuccess successMisison;
-	private bool[] pole=new bool[14];
+	private bool[] budovaPadla=new bool[14];
 	public bool dobrovolny;
 	
 	void Start () {
@@ -210,13 +210,13 @@ public void detekceTanku(GameObject coll){
 		CancelInvoke("znicBudovu");
 	}
 	
-	void obsahPodminky(){
-		// Destroys the next building in order. objekty needs at least 12 entries, since zivoty2
+	void znicDalsiBudovu(){
+		// Destroys the next building in order. objekty needs at least 12 entries, since dalsiBudova
 		// reaches 11.
-		objekty[zivoty2].SetActive(true);
-		objekty[zivoty2].GetComponent<zakladnaV2>().znic();
-		pole[zivoty2]=true;
-		zivoty2++;
+		objekty[dalsiBudova].SetActive(true);
+		objekty[dalsiBudova].GetComponent<zakladnaV2>().znic();
+		budovaPadla[dalsiBudova]=true;
+		dalsiBudova++;
 		audio.PlayOneShot(audioKlipy[0]);
 	}
 	
@@ -231,18 +231,18 @@ public void detekceTanku(GameObject coll){
 		}
 		
 		// Each tick lowers zivoty by 1 and the bands are 3 wide, so a building falls every third
-		// tick: objekty[0] at 100, objekty[1] at 97. pole keeps a band from firing twice.
+		// tick: objekty[0] at 100, objekty[1] at 97. budovaPadla keeps a band from firing twice.
 		// Difficulty 2 fails in 91..89, 1 in 85..83 and 0 in 73..71.
 		if(zivoty>0){
 			
-			if(zivoty<=100 && zivoty>97 && !pole[0]){
-				obsahPodminky();
-			}else if(zivoty<=97 && zivoty>94 && !pole[1]){
-				obsahPodminky();
-			}else if(zivoty<=94 && zivoty>91 && !pole[2]){
-				obsahPodminky();
-			}else if(zivoty<=91 && zivoty>88 && !pole[3]){
-				obsahPodminky();
+			if(zivoty<=100 && zivoty>97 && !budovaPadla[0]){
+				znicDalsiBudovu();
+			}else if(zivoty<=97 && zivoty>94 && !budovaPadla[1]){
+				znicDalsiBudovu();
+			}else if(zivoty<=94 && zivoty>91 && !budovaPadla[2]){
+				znicDalsiBudovu();
+			}else if(zivoty<=91 && zivoty>88 && !budovaPadla[3]){
+				znicDalsiBudovu();
 				
 				if(obtiznost==2){
 				aeroo.konecMise();
@@ -251,10 +251,10 @@ public void detekceTanku(GameObject coll){
 				print("mission failed (hard)");
 				}
 				
-			}else if(zivoty<=88 && zivoty>85 && !pole[4]){
-				obsahPodminky();
-			}else if(zivoty<=85 && zivoty>82 && !pole[5]){
-				obsahPodminky();
+			}else if(zivoty<=88 && zivoty>85 && !budovaPadla[4]){
+				znicDalsiBudovu();
+			}else if(zivoty<=85 && zivoty>82 && !budovaPadla[5]){
+				znicDalsiBudovu();
 				
 				if(obtiznost==1){
 				aeroo.konecMise();
@@ -263,14 +263,14 @@ public void detekceTanku(GameObject coll){
 				print("mission failed (medium)");
 				}
 				
-			}else if(zivoty<=82 && zivoty>79 && !pole[6]){
-				obsahPodminky();
-			}else if(zivoty<=79 && zivoty>76 && !pole[7]){
-				obsahPodminky();
-			}else if(zivoty<=76 && zivoty>73 && !pole[8]){
-				obsahPodminky();
-			}else if(zivoty<=73 && zivoty>70 && !pole[9]){
-				obsahPodminky();
+			}else if(zivoty<=82 && zivoty>79 && !budovaPadla[6]){
+				znicDalsiBudovu();
+			}else if(zivoty<=79 && zivoty>76 && !budovaPadla[7]){
+				znicDalsiBudovu();
+			}else if(zivoty<=76 && zivoty>73 && !budovaPadla[8]){
+				znicDalsiBudovu();
+			}else if(zivoty<=73 && zivoty>70 && !budovaPadla[9]){
+				znicDalsiBudovu();
 				
 				if(obtiznost==0){
 				aeroo.konecMise();
@@ -278,10 +278,10 @@ public void detekceTanku(GameObject coll){
 				print("mission failed (easy)");
 				PlayerPrefs.SetInt("missionresult",0);
 				}
-			}else if(zivoty<=70 && zivoty>67 && !pole[10]){
-				obsahPodminky();
-			}else if(zivoty<=67 && zivoty>64 && !pole[11]){
-				obsahPodminky();
+			}else if(zivoty<=70 && zivoty>67 && !budovaPadla[10]){
+				znicDalsiBudovu();
+			}else if(zivoty<=67 && zivoty>64 && !budovaPadla[11]){
+				znicDalsiBudovu();
 			}
 			
 			zmenLabel();
@@ -307,7 +307,7 @@ public void detekceTanku(GameObject coll){
 		// The failure check repeats after the decrement, so the mission ends on the tick that
 		// enters the band, before that band's building falls. For example, a tick at 92 destroys
 		// nothing, drops to 91 and ends a hard game here.
-		if(zivoty<=91 && zivoty>88 && !pole[3]){
+		if(zivoty<=91 && zivoty>88 && !budovaPadla[3]){
 				if(obtiznost==2){
 				aeroo.konecMise();
 				aeroo.setMissionResult(false);
@@ -315,7 +315,7 @@ public void detekceTanku(GameObject coll){
 				print("mission failed (hard)");
 				}
 				
-			}else if(zivoty<=85 && zivoty>82 && !pole[5]){
+			}else if(zivoty<=85 && zivoty>82 && !budovaPadla[5]){
 				
 				if(obtiznost==1){
 				aeroo.konecMise();
@@ -324,7 +324,7 @@ public void detekceTanku(GameObject coll){
 				print("mission failed (medium)");
 				}
 				
-			}else if(zivoty<=73 && zivoty>70 && !pole[9]){
+			}else if(zivoty<=73 && zivoty>70 && !budovaPadla[9]){
 				
 				if(obtiznost==0){
 				aeroo.konecMise();

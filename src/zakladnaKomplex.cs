@@ -215,13 +215,13 @@ public class zakladnaKomplex : MonoBehaviour
         }
     }
 
-    private void obsahPodminky()
+    private void znicDalsiBudovu()
     {
-        // Buildings fall in array order, one per band. pole has 15 slots, so domecky needs at
-        // least 15 entries.
-        this.domecky[this.zivoty2].GetComponent<zakladnaV2>().znic();
-        this.pole[this.zivoty2] = true;
-        this.zivoty2++;
+        // Buildings fall in array order, one per band. budovaPadla has 15 slots, so domecky needs
+        // at least 15 entries.
+        this.domecky[this.dalsiBudova].GetComponent<zakladnaV2>().znic();
+        this.budovaPadla[this.dalsiBudova] = true;
+        this.dalsiBudova++;
         base.audio.PlayOneShot(this.audioKlipy[0]);
     }
 
@@ -244,24 +244,24 @@ public class zakladnaKomplex : MonoBehaviour
         // 7th on medium and the 10th on easy.
         if (this.zivoty > 0f)
         {
-            if (this.zivoty <= 100f && this.zivoty > 97f && !this.pole[0])
+            if (this.zivoty <= 100f && this.zivoty > 97f && !this.budovaPadla[0])
             {
-                this.obsahPodminky();
+                this.znicDalsiBudovu();
             }
 
-            else if (this.zivoty <= 97f && this.zivoty > 94f && !this.pole[1])
+            else if (this.zivoty <= 97f && this.zivoty > 94f && !this.budovaPadla[1])
             {
-                this.obsahPodminky();
+                this.znicDalsiBudovu();
             }
 
-            else if (this.zivoty <= 94f && this.zivoty > 91f && !this.pole[2])
+            else if (this.zivoty <= 94f && this.zivoty > 91f && !this.budovaPadla[2])
             {
-                this.obsahPodminky();
+                this.znicDalsiBudovu();
             }
 
-            else if (this.zivoty <= 91f && this.zivoty > 88f && !this.pole[3])
+            else if (this.zivoty <= 91f && this.zivoty > 88f && !this.budovaPadla[3])
             {
-                this.obsahPodminky();
+                this.znicDalsiBudovu();
                 if (this.obtiznost == 2)
                 {
                     this.aero.GetComponent<aero>().konecMise();
@@ -271,19 +271,19 @@ public class zakladnaKomplex : MonoBehaviour
                 }
             }
 
-            else if (this.zivoty <= 88f && this.zivoty > 85f && !this.pole[4])
+            else if (this.zivoty <= 88f && this.zivoty > 85f && !this.budovaPadla[4])
             {
-                this.obsahPodminky();
+                this.znicDalsiBudovu();
             }
 
-            else if (this.zivoty <= 85f && this.zivoty > 82f && !this.pole[5])
+            else if (this.zivoty <= 85f && this.zivoty > 82f && !this.budovaPadla[5])
             {
-                this.obsahPodminky();
+                this.znicDalsiBudovu();
             }
 
-            else if (this.zivoty <= 82f && this.zivoty > 79f && !this.pole[6])
+            else if (this.zivoty <= 82f && this.zivoty > 79f && !this.budovaPadla[6])
             {
-                this.obsahPodminky();
+                this.znicDalsiBudovu();
                 if (this.obtiznost == 1)
                 {
                     this.aero.GetComponent<aero>().konecMise();
@@ -293,19 +293,19 @@ public class zakladnaKomplex : MonoBehaviour
                 }
             }
 
-            else if (this.zivoty <= 79f && this.zivoty > 76f && !this.pole[7])
+            else if (this.zivoty <= 79f && this.zivoty > 76f && !this.budovaPadla[7])
             {
-                this.obsahPodminky();
+                this.znicDalsiBudovu();
             }
 
-            else if (this.zivoty <= 76f && this.zivoty > 73f && !this.pole[8])
+            else if (this.zivoty <= 76f && this.zivoty > 73f && !this.budovaPadla[8])
             {
-                this.obsahPodminky();
+                this.znicDalsiBudovu();
             }
 
-            else if (this.zivoty <= 73f && this.zivoty > 70f && !this.pole[9])
+            else if (this.zivoty <= 73f && this.zivoty > 70f && !this.budovaPadla[9])
             {
-                this.obsahPodminky();
+                this.znicDalsiBudovu();
                 if (this.obtiznost == 0)
                 {
                     this.aero.GetComponent<aero>().konecMise();
@@ -315,29 +315,29 @@ public class zakladnaKomplex : MonoBehaviour
                 }
             }
 
-            else if (this.zivoty <= 70f && this.zivoty > 67f && !this.pole[10])
+            else if (this.zivoty <= 70f && this.zivoty > 67f && !this.budovaPadla[10])
             {
-                this.obsahPodminky();
+                this.znicDalsiBudovu();
             }
 
-            else if (this.zivoty <= 67f && this.zivoty > 64f && !this.pole[11])
+            else if (this.zivoty <= 67f && this.zivoty > 64f && !this.budovaPadla[11])
             {
-                this.obsahPodminky();
+                this.znicDalsiBudovu();
             }
 
-            else if (this.zivoty <= 64f && this.zivoty > 61f && !this.pole[12])
+            else if (this.zivoty <= 64f && this.zivoty > 61f && !this.budovaPadla[12])
             {
-                this.obsahPodminky();
+                this.znicDalsiBudovu();
             }
 
-            else if (this.zivoty <= 61f && this.zivoty > 58f && !this.pole[13])
+            else if (this.zivoty <= 61f && this.zivoty > 58f && !this.budovaPadla[13])
             {
-                this.obsahPodminky();
+                this.znicDalsiBudovu();
             }
 
-            else if (this.zivoty <= 58f && this.zivoty > 55f && !this.pole[14])
+            else if (this.zivoty <= 58f && this.zivoty > 55f && !this.budovaPadla[14])
             {
-                this.obsahPodminky();
+                this.znicDalsiBudovu();
             }
 
             // This runs on every tick, even when no band matched, so zivoty keeps falling below 55
@@ -362,9 +362,9 @@ public class zakladnaKomplex : MonoBehaviour
         }
 
         // The failure check runs on the new value, so it can fire one tick before that band's
-        // building falls. Example: a tick at 92 drops to 91 with pole[3] still false, and hard
-        // fails.
-        if (this.zivoty <= 91f && this.zivoty > 88f && !this.pole[3])
+        // building falls. Example: a tick at 92 drops to 91 with budovaPadla[3] still false, and
+        // hard fails.
+        if (this.zivoty <= 91f && this.zivoty > 88f && !this.budovaPadla[3])
         {
             if (this.obtiznost == 2)
             {
@@ -375,7 +375,7 @@ public class zakladnaKomplex : MonoBehaviour
             }
         }
 
-        else if (this.zivoty <= 82f && this.zivoty > 79f && !this.pole[6])
+        else if (this.zivoty <= 82f && this.zivoty > 79f && !this.budovaPadla[6])
         {
             if (this.obtiznost == 1)
             {
@@ -386,7 +386,7 @@ public class zakladnaKomplex : MonoBehaviour
             }
         }
 
-        else if (this.zivoty <= 73f && this.zivoty > 70f && !this.pole[9] && this.obtiznost == 0)
+        else if (this.zivoty <= 73f && this.zivoty > 70f && !this.budovaPadla[9] && this.obtiznost == 0)
         {
             this.aero.GetComponent<aero>().konecMise();
             this.aero.GetComponent<aero>().setMissionResult(false);
@@ -420,7 +420,7 @@ public class zakladnaKomplex : MonoBehaviour
 
     private float zivoty = 100f;
 
-    private bool[] pole = new bool[15];
+    private bool[] budovaPadla = new bool[15];
 
     private int cislo = 1;
 
@@ -430,7 +430,7 @@ public class zakladnaKomplex : MonoBehaviour
 
     public TextMesh textovka;
 
-    private int zivoty2;
+    private int dalsiBudova;
 
     public GameObject[] mapIkona;
 
