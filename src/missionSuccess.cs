@@ -2,8 +2,8 @@ using UnityEngine;
 
 /// <summary>
 /// The mission is won only when all four conditions hold: every base in enemyBases is destroyed,
-/// the last wave time has passed (ok), all scripted events are finished (ok2), and all flying
-/// enemies are down (ok3).
+/// the last wave time has passed (vlnyOdeslany), all scripted events are finished
+/// (udalostiSplneny), and all flying enemies are down (letadlaSestrelena).
 /// </summary>
 public class missionSuccess : MonoBehaviour {
 	public GameObject[] enemyBases;
@@ -14,15 +14,15 @@ public class missionSuccess : MonoBehaviour {
 	private float prodlevaOdZacatku;
 	private float prodleva;
 	private float nejdelsiCas;
-	private float nejdelsiCas2;
+	private float casPosledniVlny;
 	public int flyEnemiesEasy;
 	public int flyEnemiesMedium;
 	public int flyEnemiesHard;
 	private int flyEnemies;
 	private float countEvents;
-	private bool ok;
-	bool ok2;
-	bool ok3;
+	private bool vlnyOdeslany;
+	bool udalostiSplneny;
+	bool letadlaSestrelena;
 
 	// Use this for initialization
 	void Start () {
@@ -41,7 +41,7 @@ public class missionSuccess : MonoBehaviour {
 				prodleva = GetComponent<levelDiffContent> ().easy [i].GetComponent<IntervalSender> ().prodleva;
 				nejdelsiCas = nejdelsiCas + (prodleva * pocet);
 			}
-			nejdelsiCas2 = prodlevaOdZacatku + nejdelsiCas;
+			casPosledniVlny = prodlevaOdZacatku + nejdelsiCas;
 			// Only the number of events matters here.
 			for(int j = 0; j< GetComponent<levelDiffContent> ().easyEvent.Length; j++)
 			{
@@ -62,7 +62,7 @@ public class missionSuccess : MonoBehaviour {
 				nejdelsiCas = nejdelsiCas + (prodleva * pocet);
 				
 			}
-			nejdelsiCas2 = prodlevaOdZacatku + nejdelsiCas;
+			casPosledniVlny = prodlevaOdZacatku + nejdelsiCas;
 			for(int j = 0; j< GetComponent<levelDiffContent> ().mediumEvent.Length; j++)
 			{
 				countEvents++;
@@ -78,7 +78,7 @@ public class missionSuccess : MonoBehaviour {
 				prodleva = GetComponent<levelDiffContent>().hard[i].GetComponent<IntervalSender>().prodleva;
 				nejdelsiCas = nejdelsiCas + (prodleva * pocet);
 			}
-			nejdelsiCas2 = prodlevaOdZacatku + nejdelsiCas;
+			casPosledniVlny = prodlevaOdZacatku + nejdelsiCas;
 			for(int j = 0; j< GetComponent<levelDiffContent> ().hardEvent.Length; j++)
 			{
 				countEvents++;
@@ -89,11 +89,11 @@ public class missionSuccess : MonoBehaviour {
 		aero2 = GameObject.FindGameObjectWithTag ("cameraPivot").GetComponent<aero> ();
 		// With no events for this difficulty, the event condition is met from the start.
 		if (countEvents == 0) {
-			ok2 = true;
+			udalostiSplneny = true;
 		}
 		// Likewise with no flying enemies for this difficulty.
 		if (flyEnemies == 0) {
-			ok3 = true;
+			letadlaSestrelena = true;
 		}
 
 	}
@@ -107,14 +107,14 @@ public class missionSuccess : MonoBehaviour {
 	}
 	public void zaMinutu()
 	{
-		ok2=true;
+		udalostiSplneny=true;
 	}
 	public void lessTheCount()
 	{
 		// Each base must call this exactly once. Once the count goes below zero it never matches 0
 		// again.
 		baseCounter--;
-		if (baseCounter == 0 && ok && ok2 && ok3) {
+		if (baseCounter == 0 && vlnyOdeslany && udalostiSplneny && letadlaSestrelena) {
 
 			aero2.setMissionResult (true);
 			aero2.konecMise();
@@ -124,7 +124,7 @@ public class missionSuccess : MonoBehaviour {
 	public void lessTheCount2()
 	{
 
-		if (baseCounter == 0 && ok && ok2 && ok3) {
+		if (baseCounter == 0 && vlnyOdeslany && udalostiSplneny && letadlaSestrelena) {
 			
 			aero2.setMissionResult(true);
 			aero2.konecMise();
@@ -136,17 +136,17 @@ public class missionSuccess : MonoBehaviour {
 	void Update () {
 		// After the wave time has passed, this re-checks every frame, so the win is caught as soon
 		// as the other conditions become true.
-		if (Time.timeSinceLevelLoad - nejdelsiCas2 > 0) {ok = true;
+		if (Time.timeSinceLevelLoad - casPosledniVlny > 0) {vlnyOdeslany = true;
 			lessTheCount2();}
 
 		}
 	public void lessTheCountFly()
 	{
-		// The configured count must match the number of calls exactly. A count of 0 has set ok3
-		// in Start already.
+		// The configured count must match the number of calls exactly. A count of 0 has set
+		// letadlaSestrelena in Start already.
 		flyEnemies--;
 		if (flyEnemies == 0) {
-			ok3 = true;
+			letadlaSestrelena = true;
 			lessTheCount2();
 				
 				
