@@ -298,10 +298,10 @@ public void detekceTanku(GameObject coll){
 			zivoty=0;
 		}
 		
-		float t=zivoty;
+		float procenta=zivoty;
 		
-		if(t<0){
-			t=0;
+		if(procenta<0){
+			procenta=0;
 		}
 		
 		// The failure check repeats after the decrement, so the mission ends on the tick that
@@ -335,7 +335,7 @@ public void detekceTanku(GameObject coll){
 			}
 		
 		// F0 prints the value with no decimals.
-		textovka.text=t.ToString("F0")+"%";
+		textovka.text=procenta.ToString("F0")+"%";
 	}
 
 }
