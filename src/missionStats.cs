@@ -40,7 +40,7 @@ public GameObject[] reklamy;
 		
 
 		int diff = PlayerPrefs.GetInt ("diff");
-		int m = PlayerPrefs.GetInt ("money");
+		int zustatek = PlayerPrefs.GetInt ("money");
 		int money = 0;
 			// Reward by difficulty: 0 pays 100, 1 pays 300, 2 pays 500. Any other difficulty value
 			// pays 0 but is still treated as a win.
@@ -130,10 +130,10 @@ public GameObject[] reklamy;
 		labely2[0].text = money + "";
 
 		if (uspech) {
-				m = m + money;
+				zustatek = zustatek + money;
 		}
-		// This is written on failure too, but m is then unchanged.
-		PlayerPrefs.SetInt ("money", m);
+		// This is written on failure too, but zustatek is then unchanged.
+		PlayerPrefs.SetInt ("money", zustatek);
 		
 		labely2[1].text = PlayerPrefs.GetInt("FighterPerLevel") + "";
 		labely2[2].text = PlayerPrefs.GetInt("BomberPerLevel") + "";
